@@ -365,7 +365,7 @@ using System.Drawing.Drawing2D;namespace brdlsButton {
 			gc2.Dispose();}
 			}
 
-		private void OnDrawTextAndImage(Graphics g){
+		protected void OnDrawTextAndImage(Graphics g){
 				SolidBrush sb; 
 			// A disabled control draws text in the system disabled colour and the image greyed.
 			if(this.Enabled)

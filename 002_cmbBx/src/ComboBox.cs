@@ -137,6 +137,7 @@ namespace cmbBx
 			this.Invalidate();
 		}
 		public System.Windows.Forms.TextBox textBox1;
+		public comB.combo combo1;
 		bool deacteve;
 		private void textBox1_MouseEnter(object sender, EventArgs e)
 		{

@@ -1846,7 +1846,7 @@ namespace VistaNoteTELSAREX
 					vistaRichTextBox1.AutoWordSelection = true;
 					vistaRichTextBox1.Select(index,comboBox3.textBox1.Text.Length);
 					vistaRichTextBox1.SelectedText=frm.comboBox1.textBox1.Text;
-					index=vs.Search(vistaRichTextBox1.Text,index+comboBox3.textBox1.Text.Length);
+					index=vs.Search(vistaRichTextBox1.Text,index+frm.comboBox1.textBox1.Text.Length);
 				}
 				vistaRichTextBox1.Refresh();
 			}
@@ -1865,7 +1865,7 @@ namespace VistaNoteTELSAREX
 						{
 							vistaRichTextBox1.Select(index,comboBox3.textBox1.Text.Length);
 							vistaRichTextBox1.SelectedText=frm.comboBox1.textBox1.Text;
-							index=vs.Search(vistaRichTextBox1.Text,index+comboBox3.textBox1.Text.Length);
+							index=vs.Search(vistaRichTextBox1.Text,index+frm.comboBox1.textBox1.Text.Length);
 						}
 						catch
 						{
@@ -1941,7 +1941,6 @@ namespace VistaNoteTELSAREX
 		{
 			if(e.Button == MouseButtons.Left)
 			{
-				reple();
 				try
 				{
 				
