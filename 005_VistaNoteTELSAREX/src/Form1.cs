@@ -76,8 +76,8 @@ namespace VistaNoteTELSAREX
 		private System.Drawing.Printing.PrintDocument printDocument1;
 		private System.Windows.Forms.PrintDialog printDialog1;
 		/// <summary>
-		/// "Blank" marks no file. Otherwise this holds FileInfo.Name of the last file and is shown
-		/// in the title.
+		/// "Blank" marks no file. Otherwise this holds FileInfo.FullName of the last file, which
+		/// Save writes to; its name is shown in the title.
 		/// </summary>
 		public string fileNames="Blank";
 		private System.Windows.Forms.ContextMenu contextMenu1;
@@ -175,7 +175,7 @@ namespace VistaNoteTELSAREX
 					{
 						FileInfo fileInfo = new FileInfo ( arg ); 
 						vistaRichTextBox1.LoadFile(fileInfo.FullName,RichTextBoxStreamType.PlainText);
-						fileNames=fileInfo.Name;
+						fileNames=fileInfo.FullName;
 						this.Refresh();
 						alert=false;
 					}
@@ -1577,7 +1577,7 @@ namespace VistaNoteTELSAREX
 				{
 					vistaRichTextBox1.SaveFile(saveFile.FileName,RichTextBoxStreamType.PlainText);
 					FileInfo fileInfo = new FileInfo ( saveFile.FileName );
-					fileNames=fileInfo.Name;
+					fileNames=fileInfo.FullName;
 					this.Refresh();
 					alert=false;
 				}
@@ -1597,7 +1597,7 @@ namespace VistaNoteTELSAREX
 			{
 				vistaRichTextBox1.SaveFile(saveFile.FileName,RichTextBoxStreamType.PlainText);
 				FileInfo fileInfo = new FileInfo ( saveFile.FileName );
-				fileNames=fileInfo.Name;
+				fileNames=fileInfo.FullName;
 				this.Refresh();
 				alert=false;
 			}
@@ -1691,7 +1691,7 @@ namespace VistaNoteTELSAREX
 					vistaRichTextBox1.Clear();
 					FileInfo fileInfo = new FileInfo ( openFile.FileName );
 					vistaRichTextBox1.LoadFile(openFile.FileName,RichTextBoxStreamType.PlainText);
-					fileNames=fileInfo.Name;
+					fileNames=fileInfo.FullName;
 					this.Refresh();
 					alert=false;
 				}
@@ -1709,7 +1709,7 @@ namespace VistaNoteTELSAREX
 						FileInfo fileInfo = new FileInfo ( openFile.FileName );
 						vistaRichTextBox1.LoadFile(openFile.FileName,RichTextBoxStreamType.PlainText);
 						vistaRichTextBox1.Font=new Font(comboBox1.combo1.Text,Convert.ToSingle(comboBox2.textBox1.Text));
-						fileNames=fileInfo.Name;
+						fileNames=fileInfo.FullName;
 						this.Refresh();
 						alert=false;
 					}
@@ -1728,7 +1728,7 @@ namespace VistaNoteTELSAREX
 							FileInfo fileInfo = new FileInfo ( openFile.FileName );
 							vistaRichTextBox1.LoadFile(openFile.FileName,RichTextBoxStreamType.PlainText);
 							vistaRichTextBox1.Font=new Font(comboBox1.combo1.Text,Convert.ToSingle(comboBox2.textBox1.Text));
-							fileNames=fileInfo.Name;
+							fileNames=fileInfo.FullName;
 							this.Refresh();
 							alert=false;
 						}
@@ -2028,7 +2028,7 @@ namespace VistaNoteTELSAREX
 						{
 							string fileName = file.GetValue(0).ToString();
 							FileInfo fileInfo = new FileInfo ( fileName );
-							fileNames=fileInfo.Name;
+							fileNames=fileInfo.FullName;
 							this.Refresh();
 							vistaRichTextBox1.LoadFile(fileName,RichTextBoxStreamType.PlainText);
 						}
@@ -2043,7 +2043,7 @@ namespace VistaNoteTELSAREX
 							{
 								string fileName = file.GetValue(0).ToString();
 								FileInfo fileInfo = new FileInfo ( fileName );
-								fileNames=fileInfo.Name;
+								fileNames=fileInfo.FullName;
 								this.Refresh();
 								vistaRichTextBox1.LoadFile(fileName,RichTextBoxStreamType.PlainText);
 							}
@@ -2064,7 +2064,7 @@ namespace VistaNoteTELSAREX
 					{
 						string fileName = file.GetValue(0).ToString();
 						FileInfo fileInfo = new FileInfo ( fileName );
-						fileNames=fileInfo.Name;
+						fileNames=fileInfo.FullName;
 						this.Refresh();
 						vistaRichTextBox1.LoadFile(fileName,RichTextBoxStreamType.PlainText);
 					}
@@ -2326,7 +2326,7 @@ namespace VistaNoteTELSAREX
 				// The title starts at x 50, just right of the circle button (x 8, width 42). The
 				// file name follows after the measured width of the bold title.
 				e.Graphics.DrawString(this.Text,f1,Brushes.Black,this.ClientRectangle.X+50,this.ClientRectangle.Y+12);
-				e.Graphics.DrawString(" - "+ fileNames,this.Font,Brushes.Black,this.ClientRectangle.X+size.Width+50,this.ClientRectangle.Y+12);
+				e.Graphics.DrawString(" - "+ Path.GetFileName(fileNames),this.Font,Brushes.Black,this.ClientRectangle.X+size.Width+50,this.ClientRectangle.Y+12);
 				backBrush.Dispose();
 				aeroBrush.Dispose();
 				blackPen.Dispose();
