@@ -151,6 +151,21 @@ public class LibraryTests : UiTest
 	}
 
 	[Fact]
+	public void FontNamesAreMeasuredInTheirOwnFaceOnlyWithFontImage()
+	{
+		comB.combo names = Hosted(new comB.combo());
+		names.Items.Add(FontFamily.GenericMonospace.Name);
+		Graphics g = names.CreateGraphics();
+		MeasureItemEventArgs own = new MeasureItemEventArgs(g, 0);
+		Ui.Call(names, "OnMeasureItem", own);
+		names.FontImage = false;
+		MeasureItemEventArgs plain = new MeasureItemEventArgs(g, 0);
+		Ui.Call(names, "OnMeasureItem", plain);
+		g.Dispose();
+		Assert.NotEqual(plain.ItemWidth, own.ItemWidth);
+	}
+
+	[Fact]
 	public void LightPanelLightsUpWithItsCaptionWhileActive()
 	{
 		LightPanel panel = Hosted(new LightPanel());

@@ -11,7 +11,11 @@ namespace VistaNoteTELSAREX
 		[STAThread]
 		static void Main()
 		{
-			Application.Run(new Form1());
+			Form1 form = new Form1();
+			Application.Run(form);
+			// The title Close only destroys the window's handle; disposing the controls here
+			// spares Mono's finalizers from freeing them after the display is gone.
+			form.Dispose();
 		}
 	}
 }
