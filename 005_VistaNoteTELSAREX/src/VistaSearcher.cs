@@ -21,10 +21,6 @@ namespace vistaSearch
 		/// </summary>
 		public int Search(string text, int startIndex)
 		{
-			if (startIndex > text.Length)
-			{
-				return -1;
-			}
 			return text.IndexOf(word, startIndex, caseSensitive ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase);
 		}
 	}
