@@ -208,9 +208,9 @@ public class ProgramTests : UiTest
 			System.Threading.Thread.Sleep(500);
 			foreach (string pdf in Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf") : new string[0])
 			{
-				if (File.GetLastWriteTime(pdf) >= started && Run("pdfinfo", "\"" + pdf + "\"").Contains("Pages:"))
+				string info = File.GetLastWriteTime(pdf) >= started ? Run("pdfinfo", "\"" + pdf + "\"") : "";
+				if (info.Contains("Pages:"))
 				{
-					string info = Run("pdfinfo", "\"" + pdf + "\"");
 					pages = int.Parse(info.Substring(info.IndexOf("Pages:") + 6).Trim().Split('\n')[0]);
 					printed = Run("pdftotext", "\"" + pdf + "\" -");
 				}
