@@ -21,11 +21,16 @@ public class LibraryTests : UiTest
 		return control;
 	}
 
-	static Color Pixel(Control control, int x, int y)
+	static Bitmap Snapshot(Control control)
 	{
 		Bitmap bitmap = new Bitmap(control.Width, control.Height);
 		control.DrawToBitmap(bitmap, new Rectangle(0, 0, control.Width, control.Height));
-		return bitmap.GetPixel(x, y);
+		return bitmap;
+	}
+
+	static Color Pixel(Control control, int x, int y)
+	{
+		return Snapshot(control).GetPixel(x, y);
 	}
 
 	/// <summary>
@@ -44,8 +49,7 @@ public class LibraryTests : UiTest
 
 	static Color Darkest(Control control)
 	{
-		Bitmap bitmap = new Bitmap(control.Width, control.Height);
-		control.DrawToBitmap(bitmap, new Rectangle(0, 0, control.Width, control.Height));
+		Bitmap bitmap = Snapshot(control);
 		Color darkest = Color.White;
 		for (int x = 0; x < bitmap.Width; x++)
 		{
