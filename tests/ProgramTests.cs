@@ -185,30 +185,25 @@ public class ProgramTests : UiTest
 		Assert.True(form.alert);
 	}
 
-	[Fact]
-	public void PrintPutsAllTheTextOnAsManyPagesAsItNeeds()
+	/// <summary>
+	/// Runs a print and waits for the PDF it adds to ~/PDF, which must hold all of Lines(150)
+	/// in order on as many pages as it needs.
+	/// </summary>
+	static void AssertPrintsAllLines(Action print)
 	{
-		Form1 form = Ui.Start();
-		form.vistaRichTextBox1.Text = Lines(150);
 		string folder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
-		DateTime started = DateTime.Now.AddSeconds(-1);
-		using (Ui.Answer(dialog => Ui.Press(dialog, "Cancel"), dialog => Ui.Press(dialog, "Cancel")))
-		{
-			Ui.Call(form, "Form1_KeyDown", null, Ctrl(Keys.P));
-			Ui.Menu(form, "menuItem23_Click");
-		}
-		using (Ui.Answer(dialog => Ui.Press(dialog, "OK")))
-		{
-			Ui.Click(form, "office07Button9_MouseClick");
-		}
+		Func<string[]> pdfs = () => Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf") : new string[0];
+		System.Collections.Generic.Dictionary<string, DateTime> before = pdfs().ToDictionary(pdf => pdf, pdf => File.GetLastWriteTime(pdf));
+		print();
 		string printed = "";
 		int pages = 0;
 		for (int wait = 0; wait < 60 && pages == 0; wait++)
 		{
 			System.Threading.Thread.Sleep(500);
-			foreach (string pdf in Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf") : new string[0])
+			foreach (string pdf in pdfs())
 			{
-				string info = File.GetLastWriteTime(pdf) >= started ? Run("pdfinfo", "\"" + pdf + "\"") : "";
+				bool old = before.ContainsKey(pdf) && before[pdf] == File.GetLastWriteTime(pdf);
+				string info = old ? "" : Run("pdfinfo", "\"" + pdf + "\"");
 				if (info.Contains("Pages:"))
 				{
 					pages = int.Parse(info.Substring(info.IndexOf("Pages:") + 6).Trim().Split('\n')[0]);
@@ -223,6 +218,42 @@ public class ProgramTests : UiTest
 			at = printed.IndexOf("Line " + i + " of", at);
 			Assert.True(at >= 0, "Line " + i + " is not printed in order");
 		}
+	}
+
+	[Fact]
+	public void PrintPutsAllTheTextOnAsManyPagesAsItNeeds()
+	{
+		Form1 form = Ui.Start();
+		form.vistaRichTextBox1.Text = Lines(150);
+		using (Ui.Answer(dialog => Ui.Press(dialog, "Cancel"), dialog => Ui.Press(dialog, "Cancel")))
+		{
+			Ui.Call(form, "Form1_KeyDown", null, Ctrl(Keys.P));
+			Ui.Menu(form, "menuItem23_Click");
+		}
+		AssertPrintsAllLines(delegate
+		{
+			using (Ui.Answer(preview =>
+			{
+				Ui.Click(preview, "Button_Print_MouseClick");
+				Ui.Click(preview, "Button_Close_MouseClick");
+			}))
+			{
+				Ui.Click(form, "office07Button11_MouseClick");
+			}
+		});
+		// The ribbon Print after a preview that printed nothing.
+		AssertPrintsAllLines(delegate
+		{
+			using (Ui.Answer(preview =>
+			{
+				Application.DoEvents();
+				Ui.Click(preview, "Button_Close_MouseClick");
+			}, dialog => Ui.Press(dialog, "OK")))
+			{
+				Ui.Menu(form, "menuItem24_Click");
+				Ui.Click(form, "office07Button9_MouseClick");
+			}
+		});
 	}
 
 	[Fact]

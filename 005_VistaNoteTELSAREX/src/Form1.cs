@@ -2526,6 +2526,8 @@ namespace VistaNoteTELSAREX
 				{
 					pPreview.VSPrintPreview.Document = printDocument1;
 					pPreview.ShowDialog();
+					// Mono leaves the preview's controller on the document; later prints need a printing one.
+					printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController();
 				}
 				catch(Exception exc)
 				{
@@ -3210,6 +3212,8 @@ namespace VistaNoteTELSAREX
 			{
 				pPreview.VSPrintPreview.Document = printDocument1;
 				pPreview.ShowDialog();
+				// Mono leaves the preview's controller on the document; later prints need a printing one.
+				printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController();
 			}
 			catch(Exception exc)
 			{

@@ -99,7 +99,9 @@ namespace vstpv
 				try
 				{
 					// Any exception from printing is shown in a message box, and the window stays
-					// open.
+					// open. Mono leaves the preview's controller on the document, so it gets a
+					// printing one back first.
+					printPreviewControl1.Document.PrintController = new StandardPrintController();
 					printPreviewControl1.Document.Print();
 				}
 				catch(Exception ex)
