@@ -74,6 +74,12 @@ public class ProgramTests : UiTest
 			Ui.Click(form, "office07Button4_MouseClick");
 		}
 		Assert.Equal("draft", form.vistaRichTextBox1.Text);
+		using (Ui.Answer(box => Ui.Press(box, "Yes"), dialog => Ui.Press(dialog, "Cancel")))
+		{
+			Ui.Click(form, "office07Button4_MouseClick");
+		}
+		Assert.Equal("draft", form.vistaRichTextBox1.Text);
+		Assert.True(form.alert);
 		form.fileNames = Ui.TempFile("draft");
 		using (Ui.Answer(box => Ui.Press(box, "No")))
 		{
@@ -94,6 +100,12 @@ public class ProgramTests : UiTest
 		string other = Ui.TempFile("other text");
 		form.vistaRichTextBox1.Text = "draft";
 		form.alert = true;
+		using (Ui.Answer(box => Ui.Press(box, "Yes"), dialog => Ui.Press(dialog, "Cancel")))
+		{
+			Ui.Click(form, "office07Button5_MouseClick");
+		}
+		Assert.Equal("draft", form.vistaRichTextBox1.Text);
+		Ui.Get<cmbBx.ComboBox>(form, "comboBox2").textBox1.Text = "abc";
 		using (Ui.Answer(box => Ui.Press(box, "No"), Ui.ChooseFile(path, "Open")))
 		{
 			Ui.Click(form, "office07Button5_MouseClick");
@@ -118,6 +130,12 @@ public class ProgramTests : UiTest
 		Form1 form = Ui.Start();
 		string path = Ui.TempFile(null);
 		form.vistaRichTextBox1.Text = "first";
+		form.alert = true;
+		using (Ui.Answer(dialog => Ui.Press(dialog, "Cancel")))
+		{
+			Ui.Call(form, "Form1_KeyDown", null, Ctrl(Keys.S));
+		}
+		Assert.True(form.alert);
 		using (Ui.Answer(Ui.ChooseFile(path, "Save")))
 		{
 			Ui.Call(form, "Form1_KeyDown", null, Ctrl(Keys.S));
@@ -241,19 +259,27 @@ public class ProgramTests : UiTest
 				Ui.Click(form, "office07Button11_MouseClick");
 			}
 		});
-		// The ribbon Print after a preview that printed nothing.
+		// The ribbon Print after a preview that printed nothing, on the printer picked in the
+		// print dialog.
+		Func<int> jobsOnPdf2 = () => Run("lpstat", "-W all -o PDF2").Split('\n').Length;
+		int before = jobsOnPdf2();
 		AssertPrintsAllLines(delegate
 		{
 			using (Ui.Answer(preview =>
 			{
 				Application.DoEvents();
 				Ui.Click(preview, "Button_Close_MouseClick");
-			}, dialog => Ui.Press(dialog, "OK")))
+			}, dialog =>
+			{
+				Ui.Controls(dialog).OfType<ComboBox>().Single().SelectedItem = "PDF2";
+				Ui.Press(dialog, "OK");
+			}))
 			{
 				Ui.Menu(form, "menuItem24_Click");
 				Ui.Click(form, "office07Button9_MouseClick");
 			}
 		});
+		Assert.Equal(before + 1, jobsOnPdf2());
 	}
 
 	[Fact]
@@ -517,8 +543,11 @@ public class ProgramTests : UiTest
 		Form1 form = Ui.Start();
 		form.vistaRichTextBox1.Text = "draft";
 		form.alert = true;
-		using (Ui.Answer(box => Ui.Press(box, "Cancel"), box => Ui.Press(box, "Cancel")))
+		using (Ui.Answer(box => Ui.Press(box, "Cancel"), box => Ui.Press(box, "Cancel"),
+			box => Ui.Press(box, "Yes"), dialog => Ui.Press(dialog, "Cancel"), box => Ui.Press(box, "Yes"), dialog => Ui.Press(dialog, "Cancel")))
 		{
+			Ui.Call(form.titleButtons1.office07Button3, "OnMouseClick", Ui.LeftClick);
+			form.Close();
 			Ui.Call(form.titleButtons1.office07Button3, "OnMouseClick", Ui.LeftClick);
 			form.Close();
 		}
@@ -588,8 +617,10 @@ public class ProgramTests : UiTest
 		form.vistaRichTextBox1.Text = "draft";
 		form.alert = true;
 		DataObject data = new DataObject(DataFormats.FileDrop, new string[] { path });
-		using (Ui.Answer(box => Ui.Press(box, "No")))
+		using (Ui.Answer(box => Ui.Press(box, "Yes"), dialog => Ui.Press(dialog, "Cancel"), box => Ui.Press(box, "No")))
 		{
+			Ui.Call(form, "vistaRichTextBox1_DragDrop", null, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+			Assert.Equal("draft", form.vistaRichTextBox1.Text);
 			Ui.Call(form, "vistaRichTextBox1_DragDrop", null, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
 		}
 		Assert.Equal("dropped text", form.vistaRichTextBox1.Text);

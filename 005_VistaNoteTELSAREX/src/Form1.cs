@@ -514,6 +514,7 @@ namespace VistaNoteTELSAREX
 			// 
 			// printDialog1
 			// 
+			this.printDialog1.Document = this.printDocument1;
 			this.printDialog1.UseEXDialog = true;
 			// 
 			// menuItem1
@@ -1441,9 +1442,9 @@ namespace VistaNoteTELSAREX
 		private void office07Button3_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 
-			// Yes saves and then destroys the window handle, No destroys it without saving, and
-			// Cancel keeps the window. Font and skin are written to the config in every case,
-			// Cancel included.
+			// Yes saves and then destroys the window handle, unless the Save dialog is cancelled,
+			// No destroys it without saving, and Cancel keeps the window. Font and skin are
+			// written to the config in every case, Cancel included.
 			if(alert==true)
 			{
 				ChangeAlert();
@@ -1451,8 +1452,11 @@ namespace VistaNoteTELSAREX
 				if(say==1)
 				{
 					saveFiles();
-					openclose=false;
-					this.DestroyHandle();
+					if(alert==false)
+					{
+						openclose=false;
+						this.DestroyHandle();
+					}
 				}
 				else
 				{
@@ -1653,10 +1657,13 @@ namespace VistaNoteTELSAREX
 				if(say==1)
 				{
 					saveFiles();
-					vistaRichTextBox1.Clear();
-					fileNames="Blank";
-					this.Refresh();
-					alert=false;
+					if(alert==false)
+					{
+						vistaRichTextBox1.Clear();
+						fileNames="Blank";
+						this.Refresh();
+						alert=false;
+					}
 				}
 				else
 				{
@@ -1703,12 +1710,12 @@ namespace VistaNoteTELSAREX
 				if(say==1)
 				{
 					saveFiles();
-					if(openFile.ShowDialog() == DialogResult.OK)
+					if(alert==false && openFile.ShowDialog() == DialogResult.OK)
 					{
 						vistaRichTextBox1.Clear();
 						FileInfo fileInfo = new FileInfo ( openFile.FileName );
 						vistaRichTextBox1.LoadFile(openFile.FileName,RichTextBoxStreamType.PlainText);
-						vistaRichTextBox1.Font=new Font(comboBox1.combo1.Text,Convert.ToSingle(comboBox2.textBox1.Text));
+						vistaRichTextBox1.Font=new Font(comboBox1.combo1.Text,vistaRichTextBox1.Font.Size);
 						fileNames=fileInfo.FullName;
 						this.Refresh();
 						alert=false;
@@ -1727,7 +1734,7 @@ namespace VistaNoteTELSAREX
 							vistaRichTextBox1.Clear();
 							FileInfo fileInfo = new FileInfo ( openFile.FileName );
 							vistaRichTextBox1.LoadFile(openFile.FileName,RichTextBoxStreamType.PlainText);
-							vistaRichTextBox1.Font=new Font(comboBox1.combo1.Text,Convert.ToSingle(comboBox2.textBox1.Text));
+							vistaRichTextBox1.Font=new Font(comboBox1.combo1.Text,vistaRichTextBox1.Font.Size);
 							fileNames=fileInfo.FullName;
 							this.Refresh();
 							alert=false;
@@ -1791,7 +1798,7 @@ namespace VistaNoteTELSAREX
 						// The row text is the match's character offset. The list click and the
 						// single replace parse it back to select the match.
 						frm.listView1.Items.Add(index.ToString());
-						for(bas = 1; bas <=  frm.listView1.Items.Count; bas++)
+						for(bas = frm.listView1.Items.Count; bas <=  frm.listView1.Items.Count; bas++)
 						{
 							frm.listView1.Items[bas-1].SubItems.Add(text1);
 						}
@@ -2021,18 +2028,21 @@ namespace VistaNoteTELSAREX
 					if(say==1)
 					{
 						saveFiles();
-						vistaRichTextBox1.Clear();
-						// FileDrop data is an array of paths, and only the first is opened.
-						Array file = (Array)e.Data.GetData(DataFormats.FileDrop);
-						if (file != null) 
+						if(alert==false)
 						{
-							string fileName = file.GetValue(0).ToString();
-							FileInfo fileInfo = new FileInfo ( fileName );
-							fileNames=fileInfo.FullName;
-							this.Refresh();
-							vistaRichTextBox1.LoadFile(fileName,RichTextBoxStreamType.PlainText);
+							vistaRichTextBox1.Clear();
+							// FileDrop data is an array of paths, and only the first is opened.
+							Array file = (Array)e.Data.GetData(DataFormats.FileDrop);
+							if (file != null) 
+							{
+								string fileName = file.GetValue(0).ToString();
+								FileInfo fileInfo = new FileInfo ( fileName );
+								fileNames=fileInfo.FullName;
+								this.Refresh();
+								vistaRichTextBox1.LoadFile(fileName,RichTextBoxStreamType.PlainText);
+							}
+							alert=false;
 						}
-						alert=false;
 					}
 					else
 					{
@@ -2128,7 +2138,14 @@ namespace VistaNoteTELSAREX
 				if(say==1)
 				{
 					saveFiles();
-					this.Close();
+					if(alert==false)
+					{
+						this.Close();
+					}
+					else
+					{
+						e.Cancel=true;
+					}
 				}
 				else
 				{
@@ -2140,7 +2157,7 @@ namespace VistaNoteTELSAREX
 					{
 						if(say==3)
 						{
-							// Only Cancel stops the close; Yes and No let it go ahead.
+							// Cancel stops the close, as a cancelled Save dialog after Yes does.
 							e.Cancel=true;
 						}
 					}
@@ -2334,6 +2351,7 @@ namespace VistaNoteTELSAREX
 				bBrush1.Dispose();
 				bBrush2.Dispose();
 				bBrush3.Dispose();
+				f1.Dispose();
 			}
 		}
 
@@ -2402,7 +2420,6 @@ namespace VistaNoteTELSAREX
 				if(e.KeyCode==Keys.S)
 				{
 					saveFiles();
-					alert=false;
 				}
 				else
 				if(e.KeyCode==Keys.P)
@@ -2663,8 +2680,11 @@ namespace VistaNoteTELSAREX
 				if(say==1)
 				{
 					saveFiles();
-					openclose=false;
-					this.DestroyHandle();
+					if(alert==false)
+					{
+						openclose=false;
+						this.DestroyHandle();
+					}
 				}
 				else
 				{
@@ -3110,8 +3130,11 @@ namespace VistaNoteTELSAREX
 				if(say==1)
 				{
 					saveFiles();
-					openclose=false;
-					this.DestroyHandle();
+					if(alert==false)
+					{
+						openclose=false;
+						this.DestroyHandle();
+					}
 				}
 				else
 				{
@@ -3319,8 +3342,11 @@ namespace VistaNoteTELSAREX
 				if(say==1)
 				{
 					saveFiles();
-					openclose=false;
-					this.DestroyHandle();
+					if(alert==false)
+					{
+						openclose=false;
+						this.DestroyHandle();
+					}
 				}
 				else
 				{
