@@ -226,6 +226,8 @@ using System.Drawing.Drawing2D;namespace brdlsButton {
 			pen.Dispose();
 			pe.Dispose();
 			pe2.Dispose();
+			bru.Dispose();
+			bru2.Dispose();
 			// The text above was drawn with the previous ForeColor; white applies from the next
 			// paint.
 			this.ForeColor=Color.White;
@@ -269,6 +271,8 @@ using System.Drawing.Drawing2D;namespace brdlsButton {
 			gc2.Dispose();
 			pe.Dispose();
 			pe2.Dispose();
+			bru.Dispose();
+			bru2.Dispose();
 			// Black text applies from the next paint, as the text was drawn before this.
 			this.ForeColor=Color.Black;}
 			}
@@ -304,6 +308,10 @@ using System.Drawing.Drawing2D;namespace brdlsButton {
 				}
 			gc1.Dispose();
 			gc2.Dispose();
+			pe.Dispose();
+			pe2.Dispose();
+			bru.Dispose();
+			bru2.Dispose();
 			this.ForeColor=Color.Black;}
 			}
 		/// <summary>
@@ -343,8 +351,11 @@ using System.Drawing.Drawing2D;namespace brdlsButton {
 				}
 			gc1.Dispose();
 			gc2.Dispose();
+			pen.Dispose();
 			pe.Dispose();
-			pe2.Dispose();}
+			pe2.Dispose();
+			bru.Dispose();
+			bru2.Dispose();}
 			}
 		internal void downDrawControl(Graphics g){
 			Rectangle gr=new Rectangle(0, 0, this.Width, this.Height/2);
@@ -446,36 +457,40 @@ using System.Drawing.Drawing2D;namespace brdlsButton {
 		/// repaint draws again from the properties.
 		/// </summary>
 		private void brdButton_MouseEnter(object sender, System.EventArgs e) {
+			Graphics g=this.CreateGraphics();
 			if(this.DrawYellowControl){
-				YellowOnDrawControl(this.CreateGraphics());
+				YellowOnDrawControl(g);
 				sp=true;
 				}else{
 					if(this.DrawBlueControl){
-						BlueOnDrawControl(this.CreateGraphics());
+						BlueOnDrawControl(g);
 						sp=true;
 						}else{
-						GreenOnDrawControl(this.CreateGraphics());
+						GreenOnDrawControl(g);
 							sp=true;
 						}
 				}
+			g.Dispose();
 		}			
 		/// <summary>
 		/// Leaving redraws the theme rather than a plain label; in borderlessButton the overlay is
 		/// hidden on leave instead.
 		/// </summary>
 		private void brdButton_MouseLeave(object sender, System.EventArgs e) {
+			Graphics g=this.CreateGraphics();
 			if(this.DrawYellowControl){		
-				YellowOnDrawControl(this.CreateGraphics());
+				YellowOnDrawControl(g);
 				sp=false;}
 				else
 				{if(this.DrawBlueControl){
-							BlueOnDrawControl(this.CreateGraphics());
+							BlueOnDrawControl(g);
 							sp=false;
 							}else{
-							GreenOnDrawControl(this.CreateGraphics());
+							GreenOnDrawControl(g);
 							sp=false;
 						}
 				}
+			g.Dispose();
 		}
 		
 		/// <summary>
@@ -484,8 +499,10 @@ using System.Drawing.Drawing2D;namespace brdlsButton {
 		/// </summary>
 		private void brdButton_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e) {
 			if(e.Button==MouseButtons.Left){
-				pressDrawControl(this.CreateGraphics());
+				Graphics g=this.CreateGraphics();
+				pressDrawControl(g);
 				sp=true;
+				g.Dispose();
 				}
 		}
 
@@ -494,17 +511,19 @@ using System.Drawing.Drawing2D;namespace brdlsButton {
 		/// </summary>
 		private void brdButton_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e) {
 			if(e.Button==MouseButtons.Left){
+			Graphics g=this.CreateGraphics();
 			if(this.DrawYellowControl){
-			YellowOnDrawControl(this.CreateGraphics());
+			YellowOnDrawControl(g);
 			sp=true;}else{
 			if(this.DrawBlueControl){
-						BlueOnDrawControl(this.CreateGraphics());
+						BlueOnDrawControl(g);
 							sp=true;
 							}else{
-							GreenOnDrawControl(this.CreateGraphics());
+							GreenOnDrawControl(g);
 						sp=true;
 						}
 					}
+			g.Dispose();
 			}
 			}
 		
