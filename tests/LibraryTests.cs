@@ -179,6 +179,7 @@ public class LibraryTests : UiTest
 		Ui.Call(panel, "OnMouseEnter", EventArgs.Empty);
 		Assert.Equal(Color.White.ToArgb(), Pixel(panel, 100, 30).ToArgb());
 		panel.Active = true;
+		Cursor.Position = panel.PointToScreen(new Point(100, 50));
 		Ui.Call(panel, "OnMouseEnter", EventArgs.Empty);
 		Assert.NotEqual(Color.White.ToArgb(), Pixel(panel, 100, 30).ToArgb());
 		Assert.Equal(Color.LightBlue.ToArgb(), Pixel(panel, 5, 95).ToArgb());

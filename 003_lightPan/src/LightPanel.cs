@@ -91,15 +91,23 @@ namespace lightPan
 			abdn = deactive;
 			if(abdn)
 			{
-				this.DrawControl(this.CreateGraphics());
+				Graphics g = this.CreateGraphics();
+				this.DrawControl(g);
+				g.Dispose();
 				onControl = false;
 			}
 
 		}	
 		public void Actives(bool actives)
 		{
-			this.OnDrawControl(this.CreateGraphics());
-			onControl = true;
+			// Only true lights the panel, as only true clears it in Deactive.
+			if(actives)
+			{
+				Graphics g = this.CreateGraphics();
+				this.OnDrawControl(g);
+				g.Dispose();
+				onControl = true;
+			}
 		}
 		public string DownText
 		{
@@ -238,9 +246,11 @@ namespace lightPan
 			{
 				Point Pt = Cursor.Position;
 				Pt = this.PointToClient(Pt);
-				if(Pt.X > 0 || Pt.X < this.Width || Pt.Y > 0 || Pt.Y < this.Height)
+				if(Pt.X >= 0 && Pt.X < this.Width && Pt.Y >= 0 && Pt.Y < this.Height)
 				{
-					OnDrawControl(this.CreateGraphics());
+					Graphics g = this.CreateGraphics();
+					OnDrawControl(g);
+					g.Dispose();
 					onControl = true;
 					// Refresh repaints at once through OnPaint, which reads onControl, so the flag
 					// must be set first.
@@ -260,7 +270,9 @@ namespace lightPan
 					// X = 100 counts as outside.
 					if(Pt.X < 0 ||Pt.X >= this.Width||Pt.Y < 0 || Pt.Y >= this.Height)
 					{
-						DrawControl(this.CreateGraphics());
+						Graphics g = this.CreateGraphics();
+						DrawControl(g);
+						g.Dispose();
 						onControl = false;
 						this.Refresh();
 					}
