@@ -86,7 +86,7 @@ namespace vstpv
 		public System.Windows.Forms.PrintPreviewControl VSPrintPreview 
 		{
 			get { return this.printPreviewControl1; } 
-			set { value = printPreviewControl1; } 
+			set { printPreviewControl1 = value; } 
 		}
 		public System.Windows.Forms.Label label1;
 		private ofc07brds.Office07Button Button_Print;
@@ -172,7 +172,7 @@ namespace vstpv
 				}
 				catch(Exception)
 				{
-					if(printPreviewControl1.StartPage >= 0)
+					if(printPreviewControl1.StartPage > 0)
 					{
 						Button_Back.Enabled = true;
 					}
@@ -192,10 +192,14 @@ namespace vstpv
 			{
 				try
 				{
-					printPreviewControl1.StartPage = printPreviewControl1.StartPage + 1;
+					int page = printPreviewControl1.StartPage;
+					printPreviewControl1.StartPage = page + 1;
 					label1.Text = "Page: " + Convert.ToString(printPreviewControl1.StartPage + 1);
 					// A step forward means an earlier page exists, so Back can be used again.
 					Button_Back.Enabled = true;
+					// StartPage stops at the last page instead of throwing, so a step that does not
+					// move means there is no later page.
+					Button_Forward.Enabled = printPreviewControl1.StartPage > page;
 				}
 				catch(Exception)
 				{
@@ -290,6 +294,8 @@ namespace vstpv
 			brush1.Dispose();
 			borderPenLeft.Dispose();
 			borderPenRight.Dispose();
+			borderBrushLeft.Dispose();
+			borderBrushRight.Dispose();
 		}
 
         /// <summary>
