@@ -617,11 +617,12 @@ public class ProgramTests : UiTest
 		form.vistaRichTextBox1.Text = "draft";
 		form.alert = true;
 		DataObject data = new DataObject(DataFormats.FileDrop, new string[] { path });
+		DragEventArgs drop = new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
 		using (Ui.Answer(box => Ui.Press(box, "Yes"), dialog => Ui.Press(dialog, "Cancel"), box => Ui.Press(box, "No")))
 		{
-			Ui.Call(form, "vistaRichTextBox1_DragDrop", null, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+			Ui.Call(form, "vistaRichTextBox1_DragDrop", null, drop);
 			Assert.Equal("draft", form.vistaRichTextBox1.Text);
-			Ui.Call(form, "vistaRichTextBox1_DragDrop", null, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+			Ui.Call(form, "vistaRichTextBox1_DragDrop", null, drop);
 		}
 		Assert.Equal("dropped text", form.vistaRichTextBox1.Text);
 		Assert.Equal(path, form.fileNames);
