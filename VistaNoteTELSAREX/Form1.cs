@@ -42,11 +42,11 @@ namespace VistaNoteTELSAREX
 		/// <summary>
 		/// True while the form is at its normal bounds, not maximized by MaxorRestore.
 		/// </summary>
-		private bool sayB=true;
+		private bool normalBounds=true;
 		/// <summary>
 		/// True while maximized by hand; it freezes the saved bounds and blocks dragging.
 		/// </summary>
-		private bool Sresize=false;
+		private bool maximized=false;
 		private ofc07brds.Office07Button office07Button5;
 		private ofc07brds.Office07Button office07Button6;
 		public titSet.titleButtons titleButtons1;
@@ -55,7 +55,7 @@ namespace VistaNoteTELSAREX
 		/// <summary>
 		/// True while a border label is being dragged.
 		/// </summary>
-		private bool Active=false;
+		private bool resizing=false;
 		private lineM.lineMaker lineMaker1;
 		private lineM.lineMaker lineMaker2;
 		private lineM.lineMaker lineMaker3;
@@ -79,7 +79,7 @@ namespace VistaNoteTELSAREX
 		/// "Blank" marks no file. Otherwise this holds FileInfo.FullName of the last file, which
 		/// Save writes to; its name is shown in the title.
 		/// </summary>
-		public string fileNames="Blank";
+		public string filePath="Blank";
 		private System.Windows.Forms.ContextMenu contextMenu1;
 		private System.Windows.Forms.MenuItem menuItem1;
 		private System.Windows.Forms.MenuItem menuItem3;
@@ -113,7 +113,7 @@ namespace VistaNoteTELSAREX
 		/// <summary>
 		/// Character offset where the next printed page starts.
 		/// </summary>
-		private int checkPrint=0;
+		private int pageStart=0;
 		private CButton.CircleButton circleButton1;
 		private System.Windows.Forms.ContextMenu CButtonMenu;
 		private System.Windows.Forms.MenuItem menuItem18;
@@ -129,33 +129,33 @@ namespace VistaNoteTELSAREX
 		/// <summary>
 		/// True when the next circle-button click should open its menu.
 		/// </summary>
-		private bool Msay=true;
+		private bool openMenu=true;
 		private System.Windows.Forms.MenuItem menuItem28;
 		private System.Windows.Forms.MenuItem menuItem29;
 		private System.Windows.Forms.MenuItem menuItem30;
 		private System.Windows.Forms.MenuItem menuItem31;
 		private System.Windows.Forms.MenuItem menuItem32;
 		private System.Windows.Forms.MenuItem menuItem33;
-		private System.Drawing.Color clr1;
-		private System.Drawing.Color clr2;
-		private System.Drawing.Color clr3;
-		private System.Drawing.Color clr4;
-		private System.Drawing.Color clr5;
+		private System.Drawing.Color bodyColor;
+		private System.Drawing.Color titleTopColor;
+		private System.Drawing.Color titleBottomColor;
+		private System.Drawing.Color menuTopColor;
+		private System.Drawing.Color menuBottomColor;
 		public string skin;
 		private System.Windows.Forms.PageSetupDialog pageSetupDialog1;
-		private System.Windows.Forms.ImageList ımageList1;
+		private System.Windows.Forms.ImageList imageList1;
 		private ofc07brds.Office07Button office07Button12;
 		private lineM.lineMaker lineMaker6;
-		private int Swidth;
-		private int Sheight;
-		private int Sx;
-		private int Sy;
+		private int savedWidth;
+		private int savedHeight;
+		private int savedX;
+		private int savedY;
 		/// <summary>
 		/// Last ChangeAlert answer: 1 Yes, 2 No, 3 Cancel.
 		/// </summary>
-		private int say;
+		private int answer;
 		private string text;
-		private int bas;
+		private int row;
 
 		public Form1()
 		{
@@ -175,14 +175,14 @@ namespace VistaNoteTELSAREX
 					{
 						FileInfo fileInfo = new FileInfo ( arg ); 
 						vistaRichTextBox1.LoadFile(fileInfo.FullName,RichTextBoxStreamType.PlainText);
-						fileNames=fileInfo.FullName;
+						filePath=fileInfo.FullName;
 						this.Refresh();
 						alert=false;
 					}
 					else
 					{
 						vistaRichTextBox1.Text="";
-						fileNames="Blank";
+						filePath="Blank";
 						this.Refresh();
 						alert=false;
 					}				
@@ -201,10 +201,10 @@ namespace VistaNoteTELSAREX
 			
 			// With no system border the client size equals the window size, so these values can be
 			// fed back to Size on restore.
-			Swidth=this.ClientRectangle.Width;
-			Sheight=this.ClientRectangle.Height;
-			Sx=this.Location.X;
-			Sy=this.Location.Y;
+			savedWidth=this.ClientRectangle.Width;
+			savedHeight=this.ClientRectangle.Height;
+			savedX=this.Location.X;
+			savedY=this.Location.Y;
 
 			comboBox1.combo1.FontNames(); 
 			comboBox2.combo1.FontImage=false;
@@ -413,7 +413,7 @@ namespace VistaNoteTELSAREX
 			this.office07Button10 = new ofc07brds.Office07Button();
 			this.office07Button4 = new ofc07brds.Office07Button();
 			this.pageSetupDialog1 = new System.Windows.Forms.PageSetupDialog();
-			this.ımageList1 = new System.Windows.Forms.ImageList(this.components);
+			this.imageList1 = new System.Windows.Forms.ImageList(this.components);
 			this.office07Button12 = new ofc07brds.Office07Button();
 			this.lineMaker6 = new lineM.lineMaker();
 			this.panelNorth.SuspendLayout();
@@ -1321,12 +1321,12 @@ namespace VistaNoteTELSAREX
 			// 
 			this.pageSetupDialog1.Document = this.printDocument1;
 			// 
-			// ımageList1
+			// imageList1
 			// 
-			this.ımageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ımageList1.ImageStream")));
-			this.ımageList1.TransparentColor = System.Drawing.Color.Transparent;
-			this.ımageList1.Images.SetKeyName(0, "maxM.png");
-			this.ımageList1.Images.SetKeyName(1, "restore.png");
+			this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+			this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
+			this.imageList1.Images.SetKeyName(0, "maxM.png");
+			this.imageList1.Images.SetKeyName(1, "restore.png");
 			// 
 			// office07Button12
 			// 
@@ -1449,7 +1449,7 @@ namespace VistaNoteTELSAREX
 			{
 				ChangeAlert();
 				
-				if(say==1)
+				if(answer==1)
 				{
 					saveFiles();
 					if(alert==false)
@@ -1460,14 +1460,14 @@ namespace VistaNoteTELSAREX
 				}
 				else
 				{
-					if (say==2)
+					if (answer==2)
 					{
 						openclose=false;
 						this.DestroyHandle();
 					}
 					else
 					{
-						if(say==3)
+						if(answer==3)
 						{
 						}
 					}
@@ -1494,71 +1494,71 @@ namespace VistaNoteTELSAREX
 			this.WindowState=FormWindowState.Minimized;
 		}
 		/// <summary>
-		/// clr1 fills the body and the resize background, clr2 to clr3 is the title gradient, and
-		/// clr4 to clr5 is the toolbar gradient.
+		/// bodyColor fills the body and the resize background, titleTopColor to titleBottomColor is
+		/// the title gradient, and menuTopColor to menuBottomColor is the toolbar gradient.
 		/// </summary>
 		private void AeroBlue()
 		{
-			clr1 = Color.FromArgb(189,226,234);
-			clr2 = Color.FromArgb(223,252,254);
-			clr3 = Color.FromArgb(189,226,234);
-			clr4 = Color.FromArgb(165,210,224);
-			clr5 = Color.FromArgb(255,255,255);
+			bodyColor = Color.FromArgb(189,226,234);
+			titleTopColor = Color.FromArgb(223,252,254);
+			titleBottomColor = Color.FromArgb(189,226,234);
+			menuTopColor = Color.FromArgb(165,210,224);
+			menuBottomColor = Color.FromArgb(255,255,255);
 		}
 
 		private void AeroRed()
 		{
-			clr1 = Color.FromArgb(234, 189,189);
-			clr2 = Color.FromArgb(254, 223,223);
-			clr3 = Color.FromArgb(234,189,189);
-			clr4 = Color.FromArgb(224,165,165);
-			clr5 = Color.FromArgb(255,255,255);
+			bodyColor = Color.FromArgb(234, 189,189);
+			titleTopColor = Color.FromArgb(254, 223,223);
+			titleBottomColor = Color.FromArgb(234,189,189);
+			menuTopColor = Color.FromArgb(224,165,165);
+			menuBottomColor = Color.FromArgb(255,255,255);
 		}
 
 		private void AeroGray()
 		{
-			clr1 = Color.FromArgb(231,231,231);
-			clr2 = Color.FromArgb(252,253,253);
-			clr3 = Color.FromArgb(231,231,231);
-			clr4 = Color.FromArgb(215,215,215);
-			clr5 = Color.FromArgb(255,255,255);
+			bodyColor = Color.FromArgb(231,231,231);
+			titleTopColor = Color.FromArgb(252,253,253);
+			titleBottomColor = Color.FromArgb(231,231,231);
+			menuTopColor = Color.FromArgb(215,215,215);
+			menuBottomColor = Color.FromArgb(255,255,255);
 		}
 
 		private void AeroGreen()
 		{
-			clr1 = Color.FromArgb(191,234,189);
-			clr2 = Color.FromArgb(225,254,223);
-			clr3 = Color.FromArgb(191,234,189);
-			clr4 = Color.FromArgb(168,224,165);
-			clr5 = Color.FromArgb(255,255,255);
+			bodyColor = Color.FromArgb(191,234,189);
+			titleTopColor = Color.FromArgb(225,254,223);
+			titleBottomColor = Color.FromArgb(191,234,189);
+			menuTopColor = Color.FromArgb(168,224,165);
+			menuBottomColor = Color.FromArgb(255,255,255);
 		}
 		
 		private void MaxorRestore()
 		{
-			// sayB true means the form is at its saved normal bounds. With no system border,
-			// maximizing is done by hand. The form moves to (-1,-1) and grows 2 pixels past the
-			// working area so its 1-pixel outline lies off-screen: a 1920x1040 working area gives
-			// 1922x1042.
-			if(sayB==true)
+			// normalBounds true means the form is at its saved normal bounds. With no system
+			// border, maximizing is done by hand. The form moves to (-1,-1) and grows 2 pixels past
+			// the working area so its 1-pixel outline lies off-screen: a 1920x1040 working area
+			// gives 1922x1042.
+			if(normalBounds==true)
 			{
 				// Set before the size changes, so Form1_Resize does not record the maximized
 				// bounds as the normal ones. It also makes Form1_MouseDown refuse to start a drag.
-				Sresize=true;
+				maximized=true;
 				this.Location=new Point(-1,-1);
 				this.Size=new Size(SystemInformation.WorkingArea.Width+2,SystemInformation.WorkingArea.Height+2);
 				// Image 1 is keyed "restore.png" and image 0 "maxM.png".
-				titleButtons1.office07Button2.Image=ımageList1.Images[1];
+				titleButtons1.office07Button2.Image=imageList1.Images[1];
 				titleButtons1.office07Button2.Refresh();
-				sayB=false;
+				normalBounds=false;
 			}
 			else
 			{
-				Sresize=false; 
-				this.Location=new Point(Sx,Sy);
-				this.Size=new Size(Swidth,Sheight);
-				titleButtons1.office07Button2.Image=ımageList1.Images[0];
+				maximized=false; 
+				this.Location=new Point(savedX,savedY);
+				this.Size=new Size(savedWidth,savedHeight);
+				titleButtons1.office07Button2.Image=imageList1.Images[0];
 				titleButtons1.office07Button2.Refresh();
-				sayB=true;
+				normalBounds=true;
 			}
 		}
 
@@ -1569,9 +1569,9 @@ namespace VistaNoteTELSAREX
 			this.BringToFront();
 			// "Blank" means no file has been chosen yet, so the Save dialog asks for one.
 			// Cancelling it leaves the changes marked unsaved.
-			if(fileNames!="Blank")
+			if(filePath!="Blank")
 			{
-				vistaRichTextBox1.SaveFile(fileNames,RichTextBoxStreamType.PlainText);
+				vistaRichTextBox1.SaveFile(filePath,RichTextBoxStreamType.PlainText);
 				this.Refresh();
 				alert=false;
 			}
@@ -1581,7 +1581,7 @@ namespace VistaNoteTELSAREX
 				{
 					vistaRichTextBox1.SaveFile(saveFile.FileName,RichTextBoxStreamType.PlainText);
 					FileInfo fileInfo = new FileInfo ( saveFile.FileName );
-					fileNames=fileInfo.FullName;
+					filePath=fileInfo.FullName;
 					this.Refresh();
 					alert=false;
 				}
@@ -1601,7 +1601,7 @@ namespace VistaNoteTELSAREX
 			{
 				vistaRichTextBox1.SaveFile(saveFile.FileName,RichTextBoxStreamType.PlainText);
 				FileInfo fileInfo = new FileInfo ( saveFile.FileName );
-				fileNames=fileInfo.FullName;
+				filePath=fileInfo.FullName;
 				this.Refresh();
 				alert=false;
 			}
@@ -1617,21 +1617,21 @@ namespace VistaNoteTELSAREX
 				"VistaNoteTELSAREX", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
 			if (dialogResult == DialogResult.Yes) 
 			{
-				say=1;
+				answer=1;
 				alert=false;
 			}
 			else 
 			{
 				if (dialogResult == DialogResult.No)
 				{
-					say=2;
+					answer=2;
 					alert=false;
 				}
 				else
 				{
 					if (dialogResult == DialogResult.Cancel)
 					{
-						say=3;
+						answer=3;
 						alert=true;
 					}
 				}
@@ -1646,7 +1646,7 @@ namespace VistaNoteTELSAREX
 			if(alert==false)
 			{
 				vistaRichTextBox1.Clear();
-				fileNames="Blank";
+				filePath="Blank";
                 this.Refresh();
 				alert=false;
 			}
@@ -1654,29 +1654,29 @@ namespace VistaNoteTELSAREX
 			{
 				ChangeAlert();
 					
-				if(say==1)
+				if(answer==1)
 				{
 					saveFiles();
 					if(alert==false)
 					{
 						vistaRichTextBox1.Clear();
-						fileNames="Blank";
+						filePath="Blank";
 						this.Refresh();
 						alert=false;
 					}
 				}
 				else
 				{
-					if (say==2)
+					if (answer==2)
 					{
 						vistaRichTextBox1.Clear();
-						fileNames="Blank";
+						filePath="Blank";
 						this.Refresh();
 						alert=false;
 					}
 					else
 					{
-						if(say==3)
+						if(answer==3)
 						{
 						}
 					}
@@ -1698,7 +1698,7 @@ namespace VistaNoteTELSAREX
 					vistaRichTextBox1.Clear();
 					FileInfo fileInfo = new FileInfo ( openFile.FileName );
 					vistaRichTextBox1.LoadFile(openFile.FileName,RichTextBoxStreamType.PlainText);
-					fileNames=fileInfo.FullName;
+					filePath=fileInfo.FullName;
 					this.Refresh();
 					alert=false;
 				}
@@ -1707,7 +1707,7 @@ namespace VistaNoteTELSAREX
 			{
 				ChangeAlert();
 					
-				if(say==1)
+				if(answer==1)
 				{
 					saveFiles();
 					if(alert==false && openFile.ShowDialog() == DialogResult.OK)
@@ -1716,7 +1716,7 @@ namespace VistaNoteTELSAREX
 						FileInfo fileInfo = new FileInfo ( openFile.FileName );
 						vistaRichTextBox1.LoadFile(openFile.FileName,RichTextBoxStreamType.PlainText);
 						vistaRichTextBox1.Font=new Font(comboBox1.combo1.Text,vistaRichTextBox1.Font.Size);
-						fileNames=fileInfo.FullName;
+						filePath=fileInfo.FullName;
 						this.Refresh();
 						alert=false;
 					}
@@ -1727,7 +1727,7 @@ namespace VistaNoteTELSAREX
 				}
 				else
 				{
-					if (say==2)
+					if (answer==2)
 					{
 						if(openFile.ShowDialog() == DialogResult.OK)
 						{
@@ -1735,7 +1735,7 @@ namespace VistaNoteTELSAREX
 							FileInfo fileInfo = new FileInfo ( openFile.FileName );
 							vistaRichTextBox1.LoadFile(openFile.FileName,RichTextBoxStreamType.PlainText);
 							vistaRichTextBox1.Font=new Font(comboBox1.combo1.Text,vistaRichTextBox1.Font.Size);
-							fileNames=fileInfo.FullName;
+							filePath=fileInfo.FullName;
 							this.Refresh();
 							alert=false;
 						}
@@ -1746,7 +1746,7 @@ namespace VistaNoteTELSAREX
 					}
 					else
 					{
-						if(say==3)
+						if(answer==3)
 						{
 						}
 					}
@@ -1759,8 +1759,8 @@ namespace VistaNoteTELSAREX
 			// The returned offset becomes the start of the next page, and pages continue until it
 			// reaches TextLength. If each page held 1000 characters, 2500 characters would print
 			// pages starting at 0, 1000 and 2000. Empty text gives a single page.
-			checkPrint = vistaRichTextBox1.Print(checkPrint, vistaRichTextBox1.TextLength, e);  
-			if (checkPrint < vistaRichTextBox1.TextLength)  
+			pageStart = vistaRichTextBox1.Print(pageStart, vistaRichTextBox1.TextLength, e);  
+			if (pageStart < vistaRichTextBox1.TextLength)  
 			{     
 				e.HasMorePages = true;  
 			}  
@@ -1775,10 +1775,10 @@ namespace VistaNoteTELSAREX
 		{
 			// Printing and preview share printDocument1, so the offset must start from the first
 			// character again next time.
-			checkPrint=0;
+			pageStart=0;
 		}
 
-		private void searcing()
+		private void search()
 		{
 			#region modify
 			string word = comboBox3.textBox1.Text;
@@ -1798,9 +1798,9 @@ namespace VistaNoteTELSAREX
 						// The row text is the match's character offset. The list click and the
 						// single replace parse it back to select the match.
 						frm.listView1.Items.Add(index.ToString());
-						for(bas = frm.listView1.Items.Count; bas <=  frm.listView1.Items.Count; bas++)
+						for(row = frm.listView1.Items.Count; row <=  frm.listView1.Items.Count; row++)
 						{
-							frm.listView1.Items[bas-1].SubItems.Add(text1);
+							frm.listView1.Items[row-1].SubItems.Add(text1);
 						}
 						vistaRichTextBox1.Select(0,0);
 						index=vs.Search(vistaRichTextBox1.Text,index+word.Length);
@@ -1836,7 +1836,7 @@ namespace VistaNoteTELSAREX
 			#endregion
 		}
 
-		private void replace()
+		private void replaceAll()
 		{
 			VistaSearcher vs;
 			int index;
@@ -1889,7 +1889,7 @@ namespace VistaNoteTELSAREX
 			}
 		}
 
-		private void reple()
+		private void replaceOne()
 		{
 			try 
 			{
@@ -1914,7 +1914,7 @@ namespace VistaNoteTELSAREX
 			frm.office07Button3.MouseClick += new MouseEventHandler(findoffice07Button3_MouseClick);
 			if(comboBox3.textBox1.Text!="")
 			{
-				searcing();
+				search();
 				frm.label2.Text=comboBox3.textBox1.Text;
 				frm.label4.Text=frm.listView1.Items.Count.ToString();
 				frm.Show();
@@ -1951,10 +1951,10 @@ namespace VistaNoteTELSAREX
 				try
 				{
 				
-					reple();
+					replaceOne();
 					// The list is rebuilt so its offsets match the text after the replacement.
 					frm.listView1.Items.Clear();
-					searcing();
+					search();
 					alert=true;
 				}
 				catch
@@ -1967,7 +1967,7 @@ namespace VistaNoteTELSAREX
 			if(e.Button == MouseButtons.Left)
 			{
 
-				replace();
+				replaceAll();
 				// The count is read before the list is cleared.
 				frm.label5.Text=frm.listView1.Items.Count.ToString()+" words replace";
 				frm.listView1.Items.Clear();
@@ -2025,7 +2025,7 @@ namespace VistaNoteTELSAREX
 				{
 					ChangeAlert();
 					
-					if(say==1)
+					if(answer==1)
 					{
 						saveFiles();
 						if(alert==false)
@@ -2037,7 +2037,7 @@ namespace VistaNoteTELSAREX
 							{
 								string fileName = file.GetValue(0).ToString();
 								FileInfo fileInfo = new FileInfo ( fileName );
-								fileNames=fileInfo.FullName;
+								filePath=fileInfo.FullName;
 								this.Refresh();
 								vistaRichTextBox1.LoadFile(fileName,RichTextBoxStreamType.PlainText);
 							}
@@ -2046,14 +2046,14 @@ namespace VistaNoteTELSAREX
 					}
 					else
 					{
-						if (say==2)
+						if (answer==2)
 						{
 							Array file = (Array)e.Data.GetData(DataFormats.FileDrop);
 							if (file != null) 
 							{
 								string fileName = file.GetValue(0).ToString();
 								FileInfo fileInfo = new FileInfo ( fileName );
-								fileNames=fileInfo.FullName;
+								filePath=fileInfo.FullName;
 								this.Refresh();
 								vistaRichTextBox1.LoadFile(fileName,RichTextBoxStreamType.PlainText);
 							}
@@ -2061,7 +2061,7 @@ namespace VistaNoteTELSAREX
 						}
 						else
 						{
-							if(say==3)
+							if(answer==3)
 							{
 							}
 						}
@@ -2074,7 +2074,7 @@ namespace VistaNoteTELSAREX
 					{
 						string fileName = file.GetValue(0).ToString();
 						FileInfo fileInfo = new FileInfo ( fileName );
-						fileNames=fileInfo.FullName;
+						filePath=fileInfo.FullName;
 						this.Refresh();
 						vistaRichTextBox1.LoadFile(fileName,RichTextBoxStreamType.PlainText);
 					}
@@ -2099,7 +2099,7 @@ namespace VistaNoteTELSAREX
 			if(e.Button == MouseButtons.Left)
 			{
 				circleButton1.ControlLeave=false;
-				Msay=true;
+				openMenu=true;
 				circleButton1.Refresh();
 			}
 		}
@@ -2107,13 +2107,13 @@ namespace VistaNoteTELSAREX
 		{
 			// Normal bounds are recorded only while the form is not maximized, so restoring can
 			// return to them.
-			if(Sresize==false)
+			if(maximized==false)
 			{
-				Swidth=this.ClientRectangle.Width;
-				Sheight=this.ClientRectangle.Height;
-				Sx=this.Location.X;
-				Sy=this.Location.Y;
-				if(Active==false)
+				savedWidth=this.ClientRectangle.Width;
+				savedHeight=this.ClientRectangle.Height;
+				savedX=this.Location.X;
+				savedY=this.Location.Y;
+				if(resizing==false)
 				{
 					this.Refresh();
 				}
@@ -2135,7 +2135,7 @@ namespace VistaNoteTELSAREX
 			{
 				ChangeAlert();
 					
-				if(say==1)
+				if(answer==1)
 				{
 					saveFiles();
 					if(alert==false)
@@ -2149,13 +2149,13 @@ namespace VistaNoteTELSAREX
 				}
 				else
 				{
-					if (say==2)
+					if (answer==2)
 					{
 						this.Close();
 					}
 					else
 					{
-						if(say==3)
+						if(answer==3)
 						{
 							// Cancel stops the close, as a cancelled Save dialog after Yes does.
 							e.Cancel=true;
@@ -2248,7 +2248,7 @@ namespace VistaNoteTELSAREX
 
 
 				
-				SolidBrush backBrush=new SolidBrush(clr1);
+				SolidBrush backBrush=new SolidBrush(bodyColor);
 				LinearGradientBrush aeroBrush=new LinearGradientBrush(this.ClientRectangle,Color.FromArgb(252,252,252),Color.FromArgb(223,254,255),90,true);
 				// The body fill is inset 2 pixels on every side. BackColor Snow is also the
 				// TransparencyKey, so whatever of that strip the lines below leave unpainted shows
@@ -2269,19 +2269,19 @@ namespace VistaNoteTELSAREX
 				// The gradients run at 90 degrees, top to bottom. Title band y 2 to 31, menu band
 				// y 31 to 80, footer y 81 to 88: the menu band starts one row inside the title
 				// band.
-				LinearGradientBrush bBrush1=new LinearGradientBrush(titleRect,clr2,clr3,90,true);
-				LinearGradientBrush bBrush2=new LinearGradientBrush(menuRect,clr4,clr5,90,true);
+				LinearGradientBrush titleBrush=new LinearGradientBrush(titleRect,titleTopColor,titleBottomColor,90,true);
+				LinearGradientBrush menuBrush=new LinearGradientBrush(menuRect,menuTopColor,menuBottomColor,90,true);
 				// The second colour has alpha 1, so the footer fades from solid grey to almost
 				// fully transparent.
-				LinearGradientBrush bBrush3=new LinearGradientBrush(footRect,Color.FromArgb(178,190,191),Color.FromArgb(001,178,190,191),90,true);
+				LinearGradientBrush footBrush=new LinearGradientBrush(footRect,Color.FromArgb(178,190,191),Color.FromArgb(001,178,190,191),90,true);
 
-				bBrush1.WrapMode=WrapMode.Tile;
-				bBrush2.WrapMode=WrapMode.Tile;
-				bBrush3.WrapMode=WrapMode.Tile;
-				e.Graphics.FillRectangle(bBrush2,menuRect);
-				e.Graphics.FillRectangle(bBrush3,footRect);
+				titleBrush.WrapMode=WrapMode.Tile;
+				menuBrush.WrapMode=WrapMode.Tile;
+				footBrush.WrapMode=WrapMode.Tile;
+				e.Graphics.FillRectangle(menuBrush,menuRect);
+				e.Graphics.FillRectangle(footBrush,footRect);
 				// The title is filled after the menu band so its colour wins on the shared row.
-				e.Graphics.FillRectangle(bBrush1,titleRect);
+				e.Graphics.FillRectangle(titleBrush,titleRect);
 				Pen blackPen=new Pen(Color.FromArgb(112,112,112));
 
 				Pen whitePen=new Pen(aeroBrush);
@@ -2339,18 +2339,18 @@ namespace VistaNoteTELSAREX
 				e.Graphics.DrawLine(blackPen,this.ClientRectangle.Right-3,this.ClientRectangle.Bottom-3,this.ClientRectangle.Right-3,this.ClientRectangle.Bottom-2);
 				e.Graphics.DrawLine(blackPen,this.ClientRectangle.Right-4,this.ClientRectangle.Bottom-2,this.ClientRectangle.Right-3,this.ClientRectangle.Bottom-2);
 				Font f1 = new Font(this.Font.Name,this.Font.Size,FontStyle.Bold);
-				SizeF size=new SizeF(e.Graphics.MeasureString(this.Text,f1));
+				SizeF size=e.Graphics.MeasureString(this.Text,f1);
 				// The title starts at x 50, just right of the circle button (x 8, width 42). The
 				// file name follows after the measured width of the bold title.
 				e.Graphics.DrawString(this.Text,f1,Brushes.Black,this.ClientRectangle.X+50,this.ClientRectangle.Y+12);
-				e.Graphics.DrawString(" - "+ Path.GetFileName(fileNames),this.Font,Brushes.Black,this.ClientRectangle.X+size.Width+50,this.ClientRectangle.Y+12);
+				e.Graphics.DrawString(" - "+ Path.GetFileName(filePath),this.Font,Brushes.Black,this.ClientRectangle.X+size.Width+50,this.ClientRectangle.Y+12);
 				backBrush.Dispose();
 				aeroBrush.Dispose();
 				blackPen.Dispose();
 				whitePen.Dispose();
-				bBrush1.Dispose();
-				bBrush2.Dispose();
-				bBrush3.Dispose();
+				titleBrush.Dispose();
+				menuBrush.Dispose();
+				footBrush.Dispose();
 				f1.Dispose();
 			}
 		}
@@ -2359,12 +2359,12 @@ namespace VistaNoteTELSAREX
 		{
 			if(e.Button==MouseButtons.Left)
 			{
-				if(Sresize==false)
+				if(maximized==false)
 				{
 					dragging=true;
 					pointClicked = new Point(e.X,e.Y);
 					circleButton1.ControlLeave=false;
-					Msay=true;
+					openMenu=true;
 					circleButton1.Refresh();
 					
 				}
@@ -2380,8 +2380,7 @@ namespace VistaNoteTELSAREX
 					
 			if(dragging==true)
 			{
-				Point tmp=new Point();
-				tmp=this.PointToScreen(new Point(e.X,e.Y));
+				Point tmp=this.PointToScreen(new Point(e.X,e.Y));
 				
 				// Subtracting the grab offset keeps the same spot of the form under the cursor. A
 				// grab at (20,10) with the cursor at screen (300,200) puts the form at (280,190).
@@ -2601,10 +2600,9 @@ namespace VistaNoteTELSAREX
 		[PermissionSet(SecurityAction.Demand, Name="FullTrust")]
 		protected override void WndProc(ref Message m)
 		{	
-			int msg = m.Msg;
 			// Only this message is handled here. It never reaches base.WndProc, and every other
 			// message goes only to base.WndProc.
-			if (msg == 0x0313) 
+			if (m.Msg == 0x0313) 
 			{        // WM_SYSMENU
 				Point p = new Point(0);
 				// LParam packs the cursor position in screen pixels: the low 16 bits are X and the
@@ -2617,7 +2615,7 @@ namespace VistaNoteTELSAREX
 				hiddenForm.Show();
 				// Restore is offered only while the form is maximized by hand, and Maximize only
 				// while it is not.
-				if(Sresize==true)
+				if(maximized==true)
 				{
 					menuItem1.Enabled=true;
 					menuItem4.Enabled=false;
@@ -2651,10 +2649,10 @@ namespace VistaNoteTELSAREX
 		{
 			// Normal comes first so Restore also works from the minimized state.
 			this.WindowState=FormWindowState.Normal;
-			Sresize=false; 
-			this.Location=new Point(Sx,Sy);
-			this.Size=new Size(Swidth,Sheight);
-			sayB=true;
+			maximized=false; 
+			this.Location=new Point(savedX,savedY);
+			this.Size=new Size(savedWidth,savedHeight);
+			normalBounds=true;
 		}
 
 		private void menuItem3_Click(object sender, System.EventArgs e)
@@ -2664,10 +2662,10 @@ namespace VistaNoteTELSAREX
 
 		private void menuItem4_Click(object sender, System.EventArgs e)
 		{
-			Sresize=true;
+			maximized=true;
 			this.Location=new Point(-1,-1);
 			this.Size=new Size(SystemInformation.WorkingArea.Width+2,SystemInformation.WorkingArea.Height+2);
-			sayB=false;
+			normalBounds=false;
 		}
 
 		private void menuItem6_Click(object sender, System.EventArgs e)
@@ -2677,7 +2675,7 @@ namespace VistaNoteTELSAREX
 			{
 				ChangeAlert();
 				
-				if(say==1)
+				if(answer==1)
 				{
 					saveFiles();
 					if(alert==false)
@@ -2688,14 +2686,14 @@ namespace VistaNoteTELSAREX
 				}
 				else
 				{
-					if (say==2)
+					if (answer==2)
 					{
 						openclose=false;
 						this.DestroyHandle();
 					}
 					else
 					{
-						if(say==3)
+						if(answer==3)
 						{
 						}
 					}
@@ -2748,17 +2746,17 @@ namespace VistaNoteTELSAREX
 
 		private void borderE_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			// Active tells Form1_Resize to skip its own repaint during the drag. The back colour
+			// resizing tells Form1_Resize to skip its own repaint during the drag. The back colour
 			// leaves Snow, the TransparencyKey, so no part of the form turns see-through while
 			// resizing. MouseUp restores Snow.
-			Active=true;
-			this.BackColor=clr1;
+			resizing=true;
+			this.BackColor=bodyColor;
 			this.Refresh();
 		}
 
 		private void borderE_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			if(Active==true)
+			if(resizing==true)
 			{
 				// e.Location is relative to the border label, so X is how far the cursor has moved
 				// past the label's left edge. Adding it to Width drags the right edge along with
@@ -2769,21 +2767,21 @@ namespace VistaNoteTELSAREX
 
 		private void borderE_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			Active=false;
+			resizing=false;
 			this.BackColor=Color.Snow;
 			this.Refresh();
 		}
 
 		private void borderS_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			Active=true;
-			this.BackColor=clr1;
+			resizing=true;
+			this.BackColor=bodyColor;
 			this.Refresh();
 		}
 
 		private void borderS_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			if(Active==true)
+			if(resizing==true)
 			{
 				this.Size=new Size(this.Width, this.Height+e.Y);
 			}
@@ -2791,7 +2789,7 @@ namespace VistaNoteTELSAREX
 
 		private void borderS_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			Active=false;
+			resizing=false;
 			this.BackColor=Color.Snow;
 			this.Refresh();
 		}
@@ -2799,14 +2797,14 @@ namespace VistaNoteTELSAREX
 
 		private void borderSE_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			Active=true;
-			this.BackColor=clr1;
+			resizing=true;
+			this.BackColor=bodyColor;
 			this.Refresh();
 		}
 
 		private void borderSE_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			if(Active==true)
+			if(resizing==true)
 			{
 				this.Size=new Size(this.Width+e.Location.X, this.Height+e.Location.Y);
 			}
@@ -2814,7 +2812,7 @@ namespace VistaNoteTELSAREX
 
 		private void borderSE_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			Active=false;
+			resizing=false;
 			this.BackColor=Color.Snow;
 			this.Refresh();
 		}
@@ -2822,14 +2820,14 @@ namespace VistaNoteTELSAREX
 
 		private void borderW_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			Active=true;
-			this.BackColor=clr1;
+			resizing=true;
+			this.BackColor=bodyColor;
 			this.Refresh();
 		}
 
 		private void borderW_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			if(Active==true)
+			if(resizing==true)
 			{
 				this.Refresh();
 				// Left + e.X and Width - e.X keep the right edge fixed. With Left 100, Width 500
@@ -2851,21 +2849,21 @@ namespace VistaNoteTELSAREX
 
 		private void borderW_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			Active=false;
+			resizing=false;
 			this.BackColor=Color.Snow;
 			this.Refresh();
 		}
 
 		private void borderSW_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			Active=true;
-			this.BackColor=clr1;
+			resizing=true;
+			this.BackColor=bodyColor;
 			this.Refresh();
 		}
 
 		private void borderSW_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			if(Active==true)
+			if(resizing==true)
 			{
 				// Same as the west edge, with the height also following the cursor downward.
 				if(e.X<0)
@@ -2883,7 +2881,7 @@ namespace VistaNoteTELSAREX
 
 		private void borderSW_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			Active=false;
+			resizing=false;
 			this.BackColor=Color.Snow;
 			this.Refresh();
 		}
@@ -2891,14 +2889,14 @@ namespace VistaNoteTELSAREX
 
 		private void borderN_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			Active=true;
-			this.BackColor=clr1;
+			resizing=true;
+			this.BackColor=bodyColor;
 			this.Refresh();
 		}
 
 		private void borderN_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			if(Active==true)
+			if(resizing==true)
 			{
 				// Top + e.Y and Height - e.Y keep the bottom edge fixed. The step order follows
 				// the same rule as the west edge: shrink before moving, move before growing.
@@ -2917,7 +2915,7 @@ namespace VistaNoteTELSAREX
 
 		private void borderN_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			Active=false;
+			resizing=false;
 			this.BackColor=Color.Snow;
 			this.Refresh();
 		}
@@ -2925,14 +2923,14 @@ namespace VistaNoteTELSAREX
 
 		private void borderNE_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			Active=true;
-			this.BackColor=clr1;
+			resizing=true;
+			this.BackColor=bodyColor;
 			this.Refresh();
 		}
 
 		private void borderNE_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			if(Active==true)
+			if(resizing==true)
 			{
 				// The bottom edge stays fixed while the top and right edges follow the cursor.
 				// Moving before resizing applies when the top edge grows upward.
@@ -2951,21 +2949,21 @@ namespace VistaNoteTELSAREX
 
 		private void borderNE_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			Active=false;
+			resizing=false;
 			this.BackColor=Color.Snow;
 			this.Refresh();
 		}
 
 		private void borderNW_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			Active=true;
-			this.BackColor=clr1;
+			resizing=true;
+			this.BackColor=bodyColor;
 			this.Refresh();
 		}
 
 		private void borderNW_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			if(Active==true)
+			if(resizing==true)
 			{
 				// This combines the west and north rules, keeping the bottom-right corner fixed.
 				// The form moves first if either axis is growing.
@@ -2984,7 +2982,7 @@ namespace VistaNoteTELSAREX
 
 		private void borderNW_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			Active=false;
+			resizing=false;
 			this.BackColor=Color.Snow;
 			this.Refresh();
 		}
@@ -3127,7 +3125,7 @@ namespace VistaNoteTELSAREX
 			{
 				ChangeAlert();
 				
-				if(say==1)
+				if(answer==1)
 				{
 					saveFiles();
 					if(alert==false)
@@ -3138,14 +3136,14 @@ namespace VistaNoteTELSAREX
 				}
 				else
 				{
-					if (say==2)
+					if (answer==2)
 					{
 						openclose=false;
 						this.DestroyHandle();
 					}
 					else
 					{
-						if(say==3)
+						if(answer==3)
 						{
 						}
 					}
@@ -3165,16 +3163,16 @@ namespace VistaNoteTELSAREX
 		{
 			if(e.Button==MouseButtons.Left)
 			{
-				// Msay makes a second click close the menu instead of reopening it. Other actions
-				// set it back to true so the next click opens the menu again.
-				if(Msay==true)
+				// openMenu false makes a second click close the menu instead of reopening it. Other
+				// actions set it back to true so the next click opens the menu again.
+				if(openMenu==true)
 				{
 					CButtonMenu.Show(circleButton1,new Point(circleButton1.ClientRectangle.X+2,circleButton1.ClientRectangle.Y+circleButton1.ClientRectangle.Height+2));
-					Msay=false;
+					openMenu=false;
 				}
 				else
 				{
-					Msay=true;
+					openMenu=true;
 				}
 			}
 		}
@@ -3183,7 +3181,7 @@ namespace VistaNoteTELSAREX
 		{
 			New();
 			circleButton1.ControlLeave=false;
-			Msay=true;
+			openMenu=true;
 			circleButton1.Refresh();
 		}
 
@@ -3191,7 +3189,7 @@ namespace VistaNoteTELSAREX
 		{
 			Open();
 			circleButton1.ControlLeave=false;
-			Msay=true;
+			openMenu=true;
 			circleButton1.Refresh();
 		}
 
@@ -3199,7 +3197,7 @@ namespace VistaNoteTELSAREX
 		{
 			saveFiles();
 			circleButton1.ControlLeave=false;
-			Msay=true;
+			openMenu=true;
 			circleButton1.Refresh();
 		}
 
@@ -3207,7 +3205,7 @@ namespace VistaNoteTELSAREX
 		{
 			SaveAsFiles();
 			circleButton1.ControlLeave=false;
-			Msay=true;
+			openMenu=true;
 			circleButton1.Refresh();
 		}
 
@@ -3221,7 +3219,7 @@ namespace VistaNoteTELSAREX
 				printDocument1.Print();
 			}
 			circleButton1.ControlLeave=false;
-			Msay=true;
+			openMenu=true;
 			circleButton1.Refresh();
 		}
 
@@ -3243,7 +3241,7 @@ namespace VistaNoteTELSAREX
 				MessageBox.Show(exc.Message,"VistaNote",MessageBoxButtons.OK,MessageBoxIcon.Stop);
 			}
 			circleButton1.ControlLeave=false;
-			Msay=true;
+			openMenu=true;
 			circleButton1.Refresh();
 		}
 
@@ -3258,7 +3256,7 @@ namespace VistaNoteTELSAREX
 				MessageBox.Show(exc.Message,"VistaNote",MessageBoxButtons.OK,MessageBoxIcon.Stop);
 			}
 			circleButton1.ControlLeave=false;
-			Msay=true;
+			openMenu=true;
 			circleButton1.Refresh();
 		}
 
@@ -3272,7 +3270,7 @@ namespace VistaNoteTELSAREX
 			this.Refresh();
 			
 			circleButton1.ControlLeave=false;
-			Msay=true;
+			openMenu=true;
 			circleButton1.Refresh();
 			menuItem30.Checked=true;
 			menuItem30.RadioCheck=true;
@@ -3289,7 +3287,7 @@ namespace VistaNoteTELSAREX
 			skin=menuItem31.Text;
 			this.Refresh();
 			circleButton1.ControlLeave=false;
-			Msay=true;
+			openMenu=true;
 			circleButton1.Refresh();
 			menuItem31.Checked=true;
 			menuItem31.RadioCheck=true;
@@ -3306,7 +3304,7 @@ namespace VistaNoteTELSAREX
 			skin=menuItem32.Text;
 			this.Refresh();
 			circleButton1.ControlLeave=false;
-			Msay=true;
+			openMenu=true;
 			circleButton1.Refresh();
 			menuItem32.Checked=true;
 			menuItem32.RadioCheck=true;
@@ -3323,7 +3321,7 @@ namespace VistaNoteTELSAREX
 			skin=menuItem33.Text;
 			this.Refresh();
 			circleButton1.ControlLeave=false;
-			Msay=true;
+			openMenu=true;
 			circleButton1.Refresh();
 			menuItem33.Checked=true;
 			menuItem33.RadioCheck=true;
@@ -3339,7 +3337,7 @@ namespace VistaNoteTELSAREX
 			{
 				ChangeAlert();
 				
-				if(say==1)
+				if(answer==1)
 				{
 					saveFiles();
 					if(alert==false)
@@ -3350,14 +3348,14 @@ namespace VistaNoteTELSAREX
 				}
 				else
 				{
-					if (say==2)
+					if (answer==2)
 					{
 						openclose=false;
 						this.DestroyHandle();
 					}
 					else
 					{
-						if(say==3)
+						if(answer==3)
 						{
 						}
 					}

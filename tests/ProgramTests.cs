@@ -80,13 +80,13 @@ public class ProgramTests : UiTest
 		}
 		Assert.Equal("draft", form.vistaRichTextBox1.Text);
 		Assert.True(form.alert);
-		form.fileNames = Ui.TempFile("draft");
+		form.filePath = Ui.TempFile("draft");
 		using (Ui.Answer(box => Ui.Press(box, "No")))
 		{
 			Ui.Call(form, "Form1_KeyDown", null, Ctrl(Keys.N));
 		}
 		Assert.Equal("", form.vistaRichTextBox1.Text);
-		Assert.Equal("Blank", form.fileNames);
+		Assert.Equal("Blank", form.filePath);
 		form.vistaRichTextBox1.Text = "unchanged";
 		Ui.Menu(form, "menuItem18_Click");
 		Assert.Equal("", form.vistaRichTextBox1.Text);
@@ -111,7 +111,7 @@ public class ProgramTests : UiTest
 			Ui.Click(form, "office07Button5_MouseClick");
 		}
 		Assert.Equal("opened text", form.vistaRichTextBox1.Text);
-		Assert.Equal(path, form.fileNames);
+		Assert.Equal(path, form.filePath);
 		using (Ui.Answer(Ui.ChooseFile(other, "Open")))
 		{
 			Ui.Call(form, "Form1_KeyDown", null, Ctrl(Keys.O));
@@ -141,7 +141,7 @@ public class ProgramTests : UiTest
 			Ui.Call(form, "Form1_KeyDown", null, Ctrl(Keys.S));
 		}
 		Assert.Equal("first", File.ReadAllText(path));
-		Assert.Equal(path, form.fileNames);
+		Assert.Equal(path, form.filePath);
 		form.vistaRichTextBox1.Text = "second";
 		Ui.Click(form, "office07Button6_MouseClick");
 		Assert.Equal("second", File.ReadAllText(path));
@@ -156,7 +156,7 @@ public class ProgramTests : UiTest
 		Form1 form = Ui.Start();
 		string first = Ui.TempFile("old");
 		string copy = Ui.TempFile(null);
-		form.fileNames = first;
+		form.filePath = first;
 		form.vistaRichTextBox1.Text = "copied";
 		using (Ui.Answer(Ui.ChooseFile(copy, "Save")))
 		{
@@ -164,7 +164,7 @@ public class ProgramTests : UiTest
 		}
 		Assert.Equal("copied", File.ReadAllText(copy));
 		Assert.Equal("old", File.ReadAllText(first));
-		Assert.Equal(copy, form.fileNames);
+		Assert.Equal(copy, form.filePath);
 	}
 
 	[Fact]
@@ -461,7 +461,7 @@ public class ProgramTests : UiTest
 		{
 			Ui.Menu(form, skin[0] + "_Click");
 			Assert.Equal(skin[1], form.skin);
-			Assert.Equal(skin[2], Ui.Get<Color>(form, "clr1"));
+			Assert.Equal(skin[2], Ui.Get<Color>(form, "bodyColor"));
 			foreach (object[] item in skins)
 			{
 				Assert.Equal(item == skin, Ui.Get<MenuItem>(form, (string)item[0]).Checked);
@@ -554,7 +554,7 @@ public class ProgramTests : UiTest
 		Assert.True(form.IsHandleCreated);
 		Assert.True(form.Visible);
 		string path = Ui.TempFile("old");
-		form.fileNames = path;
+		form.filePath = path;
 		using (Ui.Answer(box => Ui.Press(box, "Yes")))
 		{
 			Ui.Menu(form, "menuItem17_Click");
@@ -625,6 +625,6 @@ public class ProgramTests : UiTest
 			Ui.Call(form, "vistaRichTextBox1_DragDrop", null, drop);
 		}
 		Assert.Equal("dropped text", form.vistaRichTextBox1.Text);
-		Assert.Equal(path, form.fileNames);
+		Assert.Equal(path, form.filePath);
 	}
 }

@@ -27,7 +27,7 @@ static class Ui
 	public static void Main()
 	{
 		Form1 form = new Form1();
-		Console.Write(form.Text + " - " + Path.GetFileName(form.fileNames) + "\n" + form.vistaRichTextBox1.Text);
+		Console.Write(form.Text + " - " + Path.GetFileName(form.filePath) + "\n" + form.vistaRichTextBox1.Text);
 	}
 
 	/// <summary>
@@ -51,7 +51,7 @@ static class Ui
 		form.Show();
 		Application.DoEvents();
 		form.vistaRichTextBox1.Clear();
-		form.fileNames = "Blank";
+		form.filePath = "Blank";
 		form.alert = false;
 		return form;
 	}
