@@ -11,10 +11,10 @@ using System.Drawing.Drawing2D;namespace brdlsButton {
 		/// Variable declarations required Designer
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
-		bool sp=false;
-		bool rightI=false;
+		bool mouseOver=false;
+		bool rightOpen=false;
 		bool press=false;
-		bool Repress=false;
+		bool menuPress=false;
 		bool BlueOnDraw=false;
 		bool YellowOnDraw=false;
 		/// <summary>
@@ -103,9 +103,9 @@ using System.Drawing.Drawing2D;namespace brdlsButton {
 	    protected override void OnPaint(System.Windows.Forms.PaintEventArgs pe) {
 			base.OnPaint(pe);
 			if(this.DrawYellowControl){
-					if(sp==true){
+					if(mouseOver==true){
 							YellowOnDrawControl(pe.Graphics);}
-					else if(sp==false){
+					else if(mouseOver==false){
 							YellowOnDrawControl(pe.Graphics);
 						}
 					// The orange pressed look is drawn over the theme whenever PressedButton is
@@ -119,9 +119,9 @@ using System.Drawing.Drawing2D;namespace brdlsButton {
 						pe.Graphics.DrawImage(this.pictureBox1.Image, this.ClientRectangle.Right-16, this.ClientRectangle.Y+this.ClientRectangle.Height/2-1, 5, 4);
 						}
 				}else {if(this.DrawBlueControl){
-					if(sp==true){
+					if(mouseOver==true){
 							BlueOnDrawControl(pe.Graphics);}
-					else if(sp==false){
+					else if(mouseOver==false){
 							BlueOnDrawControl(pe.Graphics);
 						}
 					if(press==true){
@@ -131,9 +131,9 @@ using System.Drawing.Drawing2D;namespace brdlsButton {
 						pe.Graphics.DrawImage(this.pictureBox1.Image, this.ClientRectangle.Right-16, this.ClientRectangle.Y+this.ClientRectangle.Height/2-1, 5, 4);
 						}
 					}else{
-					if(sp==true){
+					if(mouseOver==true){
 							GreenOnDrawControl(pe.Graphics);}
-					else if(sp==false){
+					else if(mouseOver==false){
 							GreenOnDrawControl(pe.Graphics);
 						}
 					if(press==true){
@@ -165,16 +165,16 @@ using System.Drawing.Drawing2D;namespace brdlsButton {
 				}
 			}
 		public bool RightOpen{
-			get{return this.rightI;}
+			get{return this.rightOpen;}
 			set{
-				this.rightI=value;
+				this.rightOpen=value;
 				this.Invalidate();
 				}
 			}
 		public bool MenuPress{
-			get{return this.Repress;}
+			get{return this.menuPress;}
 			set{
-				this.Repress=value;
+				this.menuPress=value;
 				this.Invalidate();
 				}
 			}
@@ -238,8 +238,8 @@ using System.Drawing.Drawing2D;namespace brdlsButton {
 			LinearGradientBrush gc1;
 			// Runs exactly once with i = 255, so every gradient colour is fully opaque.
 			for(int i=255; i <= 255; i++){
-					gc2=new LinearGradientBrush(gr, Color.FromArgb(i, 198, 237, 242), Color.FromArgb((i>=0 ?i: 0), 54, 150, 162), 90);
-					gc1=new LinearGradientBrush(gr, Color.FromArgb((i>=0 ?i: 0), 11, 108, 124), Color.FromArgb((i>=0 ?i: 0), 167, 216, 220), -90);
+					gc2=new LinearGradientBrush(gr, Color.FromArgb(i, 198, 237, 242), Color.FromArgb(i, 54, 150, 162), 90);
+					gc1=new LinearGradientBrush(gr, Color.FromArgb(i, 11, 108, 124), Color.FromArgb(i, 167, 216, 220), -90);
 					gc1.WrapMode=WrapMode.TileFlipXY;
 					gc2.WrapMode=WrapMode.TileFlipXY;
 					// Fills start at x = 2 and are Width-4 wide, leaving two columns on each side
@@ -362,8 +362,8 @@ using System.Drawing.Drawing2D;namespace brdlsButton {
 			LinearGradientBrush gc2;
 			LinearGradientBrush gc1;
 			for(int i=255; i <= 255; i++){
-					gc2=new LinearGradientBrush(gr, Color.FromArgb((i>=0 ?i: 0), 252, 177, 109), Color.FromArgb((i>=0 ?i: 0), 255, 155, 35), 90);
-					gc1=new LinearGradientBrush(gr, Color.FromArgb((i>=0 ?i: 0), 249, 150, 48), Color.FromArgb((i>=0 ?i: 0), 252, 230, 157), -90);
+					gc2=new LinearGradientBrush(gr, Color.FromArgb(i, 252, 177, 109), Color.FromArgb(i, 255, 155, 35), 90);
+					gc1=new LinearGradientBrush(gr, Color.FromArgb(i, 249, 150, 48), Color.FromArgb(i, 252, 230, 157), -90);
 					gc1.WrapMode=WrapMode.TileFlipXY;
 					gc2.WrapMode=WrapMode.TileFlipXY;
 					g.FillRectangle(gc1, 0, this.Height/2, this.Width, this.Height/2);
@@ -460,14 +460,14 @@ using System.Drawing.Drawing2D;namespace brdlsButton {
 			Graphics g=this.CreateGraphics();
 			if(this.DrawYellowControl){
 				YellowOnDrawControl(g);
-				sp=true;
+				mouseOver=true;
 				}else{
 					if(this.DrawBlueControl){
 						BlueOnDrawControl(g);
-						sp=true;
+						mouseOver=true;
 						}else{
 						GreenOnDrawControl(g);
-							sp=true;
+							mouseOver=true;
 						}
 				}
 			g.Dispose();
@@ -480,14 +480,14 @@ using System.Drawing.Drawing2D;namespace brdlsButton {
 			Graphics g=this.CreateGraphics();
 			if(this.DrawYellowControl){		
 				YellowOnDrawControl(g);
-				sp=false;}
+				mouseOver=false;}
 				else
 				{if(this.DrawBlueControl){
 							BlueOnDrawControl(g);
-							sp=false;
+							mouseOver=false;
 							}else{
 							GreenOnDrawControl(g);
-							sp=false;
+							mouseOver=false;
 						}
 				}
 			g.Dispose();
@@ -501,7 +501,7 @@ using System.Drawing.Drawing2D;namespace brdlsButton {
 			if(e.Button==MouseButtons.Left){
 				Graphics g=this.CreateGraphics();
 				pressDrawControl(g);
-				sp=true;
+				mouseOver=true;
 				g.Dispose();
 				}
 		}
@@ -514,13 +514,13 @@ using System.Drawing.Drawing2D;namespace brdlsButton {
 			Graphics g=this.CreateGraphics();
 			if(this.DrawYellowControl){
 			YellowOnDrawControl(g);
-			sp=true;}else{
+			mouseOver=true;}else{
 			if(this.DrawBlueControl){
 						BlueOnDrawControl(g);
-							sp=true;
+							mouseOver=true;
 							}else{
 							GreenOnDrawControl(g);
-						sp=true;
+						mouseOver=true;
 						}
 					}
 			g.Dispose();

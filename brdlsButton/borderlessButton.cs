@@ -8,8 +8,8 @@ namespace brdlsButton {
 	/// Buttons
 	/// </summary>
 	public class borderlessButton : System.Windows.Forms.Label {
-		private bool rightI=false;
-		private bool Repress=false;
+		private bool rightOpen=false;
+		private bool menuPress=false;
 		private System.Windows.Forms.PictureBox pictureBox1;
 		private System.ComponentModel.IContainer components = null; 
 		/// <summary>
@@ -96,9 +96,9 @@ namespace brdlsButton {
 			base.OnPaint(pe);
 		}
 		public bool RightOpen{
-			get{return this.rightI;}
+			get{return this.rightOpen;}
 			set{
-				this.rightI=value;
+				this.rightOpen=value;
 				this.borderButton1.RightOpen=this.RightOpen;
 				// The arrow is placed from the client size at the moment this is set; a later
 				// resize does not move it.
@@ -113,9 +113,9 @@ namespace brdlsButton {
 				}
 			}
 		public bool MenuPress{
-			get{return this.Repress;}
+			get{return this.menuPress;}
 			set{
-				this.Repress=value;
+				this.menuPress=value;
 				this.borderButton1.MenuPress=this.MenuPress;
 				this.Invalidate();
 				}
