@@ -104,8 +104,8 @@ namespace cmbBx
 		/// </summary>
 		public void Deactive(bool deactive)
 		{
-			deacteve = deactive;
-			if (deacteve)
+			deactivated = deactive;
+			if (deactivated)
 			{
 				textBox1.BackColor = Color.FromArgb(234, 242, 251);
 				label1.BackColor = Color.FromArgb(234, 242, 251);
@@ -138,10 +138,10 @@ namespace cmbBx
 		}
 		public System.Windows.Forms.TextBox textBox1;
 		public comB.combo combo1;
-		bool deacteve;
+		bool deactivated;
 		private void textBox1_MouseEnter(object sender, EventArgs e)
 		{
-			deacteve = false;
+			deactivated = false;
 			Point pointScreen = Control.MousePosition;
 			Point pointText = textBox1.PointToClient(pointScreen);
 			if (pointText.X > 0 | pointText.X < textBox1.Width | pointText.Y > 0 | pointText.Y < textBox1.Height)
@@ -170,7 +170,7 @@ namespace cmbBx
 
 		private void combo1_MouseEnter(object sender, EventArgs e)
 		{
-			deacteve = false;
+			deactivated = false;
 			Point pointScreen = Control.MousePosition;
 			Point pointCombo = combo1.PointToClient(pointScreen);
 			if (pointCombo.X > 0 | pointCombo.X < combo1.Width | pointCombo.Y > 0 | pointCombo.Y < combo1.Height)
@@ -222,7 +222,7 @@ namespace cmbBx
 
 		private void combo1_MouseMove(object sender, MouseEventArgs e)
 		{
-			deacteve = false;
+			deactivated = false;
 			Point pointScreen = Control.MousePosition;
 			Point pointCombo = combo1.PointToClient(pointScreen);
 			if (pointCombo.X > 0 | pointCombo.X < combo1.Width | pointCombo.Y > 0 | pointCombo.Y < combo1.Height)
@@ -266,7 +266,7 @@ namespace cmbBx
 
 		private void ComboBox_MouseEnter(object sender, EventArgs e)
 		{
-			deacteve = false;
+			deactivated = false;
 			Point pointScreen = Control.MousePosition;
 			Point pointText = this.PointToClient(pointScreen);
 			if(pointText.X>0 | pointText.X<this.Width | pointText.Y>0 | pointText.Y<this.Height)

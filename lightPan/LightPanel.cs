@@ -19,7 +19,7 @@ namespace lightPan
 		/// Decides which of the two looks OnPaint draws, so every repaint keeps the current state.
 		/// </summary>
 		private bool onControl = false;
-		private bool abdn;
+		private bool deactivated;
 		private string dwnText;
 		private System.Drawing.Color clrLight;
 		private System.Drawing.Color clrDark;
@@ -88,8 +88,8 @@ namespace lightPan
 		public void Deactive(bool deactive)
 		{
 			// Only true repaints and clears the highlight; false just stores the value.
-			abdn = deactive;
-			if(abdn)
+			deactivated = deactive;
+			if(deactivated)
 			{
 				Graphics g = this.CreateGraphics();
 				this.DrawControl(g);
@@ -241,7 +241,7 @@ namespace lightPan
 	
 		private void LightPanel_MouseEnter(object sender, System.EventArgs e)
 		{
-			abdn = false;
+			deactivated = false;
 			if(actv)
 			{
 				Point Pt = Cursor.Position;
