@@ -52,31 +52,31 @@ namespace vstpv
         {
             if (comboBox1.combo1.Text == "%500")
             {
-                this.printPreviewControl1.Zoom = Convert.ToDouble(5);
+                this.printPreviewControl1.Zoom = 5;
             }
             else if (comboBox1.combo1.Text == "%200")
             {
-                this.printPreviewControl1.Zoom = Convert.ToDouble(2);
+                this.printPreviewControl1.Zoom = 2;
             }
             else if (comboBox1.combo1.Text == "%100")
             {
-                this.printPreviewControl1.Zoom = Convert.ToDouble(1);
+                this.printPreviewControl1.Zoom = 1;
             }
             else if (comboBox1.combo1.Text == "%75")
             {
-                this.printPreviewControl1.Zoom = Convert.ToDouble(0.75);
+                this.printPreviewControl1.Zoom = 0.75;
             }
             else if (comboBox1.combo1.Text == "%50")
             {
-                this.printPreviewControl1.Zoom = Convert.ToDouble(0.5);
+                this.printPreviewControl1.Zoom = 0.5;
             }
             else if (comboBox1.combo1.Text == "%25")
             {
-                this.printPreviewControl1.Zoom = Convert.ToDouble(0.25);
+                this.printPreviewControl1.Zoom = 0.25;
             }
             else if (comboBox1.combo1.Text == "%10")
             {
-                this.printPreviewControl1.Zoom = Convert.ToDouble(0.1);
+                this.printPreviewControl1.Zoom = 0.1;
             }
         }
     
@@ -123,7 +123,7 @@ namespace vstpv
 			if(e.Button == MouseButtons.Left)
 			{
 				printPreviewControl1.Columns = 1;
-				printPreviewControl1.Zoom = Convert.ToDouble(1);
+				printPreviewControl1.Zoom = 1;
 				comboBox1.textBox1.Text = "%100";
 			}
 		}
@@ -132,7 +132,7 @@ namespace vstpv
 		{
 			if(e.Button == MouseButtons.Left)
 			{
-				printPreviewControl1.Zoom =Convert.ToDouble(.5);
+				printPreviewControl1.Zoom = 0.5;
 				comboBox1.textBox1.Text = "%50";
 				printPreviewControl1.Columns = 2;
 			}
@@ -143,7 +143,7 @@ namespace vstpv
 		{
 			if(e.Button == MouseButtons.Left)
 			{
-				printPreviewControl1.Zoom =Convert.ToDouble(.25);
+				printPreviewControl1.Zoom = 0.25;
 				comboBox1.textBox1.Text = "%25";
 				printPreviewControl1.Columns = 3;
 			}
@@ -249,7 +249,7 @@ namespace vstpv
 		/// of 32. The top half gets brush1 and the bottom half gets brush2. All fills come before
 		/// the border lines so the borders stay on top.
 		/// </summary>
-		private void panel1_Paint(object sender,PaintEventArgs g)
+		private void panel1_Paint(object sender,PaintEventArgs e)
 		{
 			Rectangle brushRect =  new Rectangle(0,0,panel1.Width, panel1.Height/2); //Create a bruhRect Object with  the width and height 
 			System.Drawing.Drawing2D.LinearGradientBrush brush1=new System.Drawing.Drawing2D.LinearGradientBrush  (brushRect, Color.FromArgb(198,237,242),Color.FromArgb(54,150,162),90); //Create the a gradient brush with the Color and start and end bottom pointsC
@@ -260,42 +260,42 @@ namespace vstpv
 			brush1.WrapMode = System.Drawing.Drawing2D.WrapMode.TileFlipXY; //the Wrap mode for the gradient
 			// Fills are inset 2 px on each side (x = 2, width - 4), which leaves the edge columns
 			// for the border lines.
-			g.Graphics.FillRectangle(brush2,2,panel1.Height/2,panel1.Width - 4, panel1.Height/2); //fill the Bottom Rectangle with a Gradient
-			g.Graphics.FillRectangle(brush1,2,0,panel1.Width - 4, panel1.Height/2); //fill the Top Rectangle with a Gradient
+			e.Graphics.FillRectangle(brush2,2,panel1.Height/2,panel1.Width - 4, panel1.Height/2); //fill the Bottom Rectangle with a Gradient
+			e.Graphics.FillRectangle(brush1,2,0,panel1.Width - 4, panel1.Height/2); //fill the Top Rectangle with a Gradient
 
-			Brush borderBrushLeft = new SolidBrush(Color.FromArgb(148,186,189));
-			Pen borderPenLeft = new Pen(borderBrushLeft);
-			Brush borderBrushRight = new SolidBrush(Color.FromArgb(148,186,189));
-			Pen borderPenRight = new Pen(borderBrushRight);
+			Brush borderBrush = new SolidBrush(Color.FromArgb(148,186,189));
+			Pen borderPen = new Pen(borderBrush);
+			Brush cornerBrush = new SolidBrush(Color.FromArgb(148,186,189));
+			Pen cornerPen = new Pen(cornerBrush);
 
 			// DrawRectangle covers width + 1 pixels, so x = 1 with width - 3 spans columns 1 to
 			// Width - 2, just inside the outer border.
-			g.Graphics.DrawRectangle(Pens.White,this.panel1.ClientRectangle.X+1, this.panel1.ClientRectangle.Y + 1,this.panel1.ClientRectangle.Width-3,this.panel1.ClientRectangle.Height-3);
-			g.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;//Set the smoothing on the graphics
+			e.Graphics.DrawRectangle(Pens.White,this.panel1.ClientRectangle.X+1, this.panel1.ClientRectangle.Y + 1,this.panel1.ClientRectangle.Width-3,this.panel1.ClientRectangle.Height-3);
+			e.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;//Set the smoothing on the graphics
 
 			// The outer border lines below stop one pixel short of each corner. These short lines
 			// draw the pixels beside each corner.
-			g.Graphics.DrawLine(borderPenRight, panel1.ClientRectangle.X, panel1.ClientRectangle.Y + 1, panel1.ClientRectangle.X+1, panel1.ClientRectangle.Y+1);
+			e.Graphics.DrawLine(cornerPen, panel1.ClientRectangle.X, panel1.ClientRectangle.Y + 1, panel1.ClientRectangle.X+1, panel1.ClientRectangle.Y+1);
 			
-			g.Graphics.DrawLine(borderPenRight, panel1.ClientRectangle.X, panel1.ClientRectangle.Bottom - 2, panel1.ClientRectangle.X+1, panel1.ClientRectangle.Bottom-2);
+			e.Graphics.DrawLine(cornerPen, panel1.ClientRectangle.X, panel1.ClientRectangle.Bottom - 2, panel1.ClientRectangle.X+1, panel1.ClientRectangle.Bottom-2);
 
-			g.Graphics.DrawLine(borderPenRight, panel1.ClientRectangle.Right -1, panel1.ClientRectangle.Bottom - 2, panel1.ClientRectangle.Right-2, panel1.ClientRectangle.Bottom-2);
+			e.Graphics.DrawLine(cornerPen, panel1.ClientRectangle.Right -1, panel1.ClientRectangle.Bottom - 2, panel1.ClientRectangle.Right-2, panel1.ClientRectangle.Bottom-2);
 
-			g.Graphics.DrawLine(borderPenRight, panel1.ClientRectangle.Right -1, panel1.ClientRectangle.Y+1,panel1.ClientRectangle.Right-2,panel1.ClientRectangle.Y+1);
+			e.Graphics.DrawLine(cornerPen, panel1.ClientRectangle.Right -1, panel1.ClientRectangle.Y+1,panel1.ClientRectangle.Right-2,panel1.ClientRectangle.Y+1);
 
-			g.Graphics.DrawLine(borderPenLeft,this.panel1.ClientRectangle.X+1,this.panel1.ClientRectangle.Y,this.panel1.ClientRectangle.Right-2,this.panel1.ClientRectangle.Y); //draw a border top
+			e.Graphics.DrawLine(borderPen,this.panel1.ClientRectangle.X+1,this.panel1.ClientRectangle.Y,this.panel1.ClientRectangle.Right-2,this.panel1.ClientRectangle.Y); //draw a border top
 
-			g.Graphics.DrawLine(borderPenLeft,this.panel1.ClientRectangle.X,this.panel1.ClientRectangle.Y+1,this.panel1.ClientRectangle.X,this.panel1.ClientRectangle.Bottom-2); //draw a border left
+			e.Graphics.DrawLine(borderPen,this.panel1.ClientRectangle.X,this.panel1.ClientRectangle.Y+1,this.panel1.ClientRectangle.X,this.panel1.ClientRectangle.Bottom-2); //draw a border left
 
-			g.Graphics.DrawLine(borderPenLeft,this.panel1.ClientRectangle.X+1,this.panel1.ClientRectangle.Bottom-1,this.panel1.ClientRectangle.Right-2,this.panel1.ClientRectangle.Bottom-1); //draw a border bottom
+			e.Graphics.DrawLine(borderPen,this.panel1.ClientRectangle.X+1,this.panel1.ClientRectangle.Bottom-1,this.panel1.ClientRectangle.Right-2,this.panel1.ClientRectangle.Bottom-1); //draw a border bottom
 
-			g.Graphics.DrawLine(borderPenLeft,this.panel1.ClientRectangle.Right-1,this.panel1.ClientRectangle.Y+1,this.panel1.ClientRectangle.Right-1,this.panel1.ClientRectangle.Bottom-2); //draw a border right
+			e.Graphics.DrawLine(borderPen,this.panel1.ClientRectangle.Right-1,this.panel1.ClientRectangle.Y+1,this.panel1.ClientRectangle.Right-1,this.panel1.ClientRectangle.Bottom-2); //draw a border right
 			brush2.Dispose();
 			brush1.Dispose();
-			borderPenLeft.Dispose();
-			borderPenRight.Dispose();
-			borderBrushLeft.Dispose();
-			borderBrushRight.Dispose();
+			borderPen.Dispose();
+			cornerPen.Dispose();
+			borderBrush.Dispose();
+			cornerBrush.Dispose();
 		}
 
         /// <summary>
