@@ -12,7 +12,7 @@ using VistaNoteTELSAREX;
 using Xunit;
 
 /// <summary>
-/// One test a job of the program, Form1, through the handlers its controls are wired to.
+/// What the program, Form1, does, through the handlers its controls are wired to.
 /// </summary>
 public class ProgramTests : UiTest
 {
