@@ -2540,6 +2540,8 @@ namespace VistaNoteTELSAREX
 				PrintPreview pPreview = new PrintPreview();
 				try 
 				{
+					// Mono's print dialog leaves its controller on the document, and the preview would print through it.
+					printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController();
 					pPreview.VSPrintPreview.Document = printDocument1;
 					pPreview.ShowDialog();
 					// Mono leaves the preview's controller on the document; later prints need a printing one.
@@ -3231,6 +3233,8 @@ namespace VistaNoteTELSAREX
 			PrintPreview pPreview = new PrintPreview();
 			try 
 			{
+				// Mono's print dialog leaves its controller on the document, and the preview would print through it.
+				printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController();
 				pPreview.VSPrintPreview.Document = printDocument1;
 				pPreview.ShowDialog();
 				// Mono leaves the preview's controller on the document; later prints need a printing one.

@@ -331,12 +331,29 @@ public class ProgramTests : UiTest
 		Assert.Equal(new string[] { "Page: 1", "Page: 2", "Page: 1" }, labels);
 		Assert.Equal(3, columns);
 		Assert.Equal(0.75, zoom);
-		bool opened = false;
-		using (Ui.Answer(preview => { opened = preview is vstpv.PrintPreview; preview.Close(); }))
+		// After a print through the print dialog, the orb menu's preview has the pages and
+		// sends nothing to the printer.
+		AssertPrintsAllLines(delegate
+		{
+			using (Ui.Answer(dialog => Ui.Press(dialog, "OK")))
+			{
+				Ui.Click(form, "office07Button9_MouseClick");
+			}
+		});
+		string jobs = Run("lpstat", "-W all -o");
+		string second = null;
+		using (Ui.Answer(preview =>
+		{
+			Application.DoEvents();
+			Ui.Click(preview, "Button_Forward_MouseClick");
+			second = ((vstpv.PrintPreview)preview).label1.Text;
+			preview.Close();
+		}))
 		{
 			Ui.Menu(form, "menuItem24_Click");
 		}
-		Assert.True(opened);
+		Assert.Equal("Page: 2", second);
+		Assert.Equal(jobs, Run("lpstat", "-W all -o"));
 	}
 
 	[Fact]
